@@ -1,0 +1,9 @@
+namespace BRANELOR.Components.CEPortability
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class ConverterExtensions
+    {
+    }
+}

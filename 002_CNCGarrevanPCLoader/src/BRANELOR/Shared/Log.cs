@@ -75,6 +75,8 @@ namespace BRANELOR.Shared
                 if (!File.Exists(fileNameKeep))
                 {
                     File.Create(fileNameKeep).Dispose();
+                    // The new spare file must not look newer than the file being written.
+                    File.SetLastWriteTime(fileNameKeep, txtfile.LastWriteTime.AddSeconds(-1));
                 }
                 var txtfile2 = new FileInfo(fileNameKeep);
                 

@@ -18,7 +18,15 @@ namespace CNC_GarrevanPCLoader.Model
         /// </summary>
         public virtual Boolean IsServicePresent()
         {
-            return ServiceController.GetServices().Any(s=>s.ServiceName == "RtosService");
+            try
+            {
+                return ServiceController.GetServices().Any(s=>s.ServiceName == "RtosService");
+            }
+            catch (NotImplementedException)
+            {
+                // No Windows service manager (Mono): there is no RTOS service.
+                return false;
+            }
         }
         /// <summary>
         /// Copies PLC.COD into the runtime's DATA\PLC folder, overwriting any existing copy;
@@ -135,7 +143,7 @@ namespace CNC_GarrevanPCLoader.Model
                 p.StartInfo.UseShellExecute = true;
                 p.StartInfo.CreateNoWindow = true; // make sure it does not show up
                 p.StartInfo.Verb = "runas";
-                p.StartInfo.WorkingDirectory = GarrevanPaths.GarrevanPC + @"\";
+                p.StartInfo.WorkingDirectory = GarrevanPaths.GarrevanPC;
                 p.Start();
                 p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 Log.Debug("Start " + GarrevanPaths.File_Name_CNC_Realtime + ":CewinService.cs StartSimul()");

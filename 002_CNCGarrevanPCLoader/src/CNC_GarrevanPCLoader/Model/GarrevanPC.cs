@@ -15,7 +15,8 @@ namespace CNC_GarrevanPCLoader.Model
             }
             bool started = false;
             bool bTimeout = false;
-            FileSystemWatcher watcher = new FileSystemWatcher(GarrevanPaths.GarrevanPC);
+            // The full path has only native separators, which the watcher needs under Mono.
+            FileSystemWatcher watcher = new FileSystemWatcher(Path.GetFullPath(GarrevanPaths.GarrevanPC));
             watcher.EnableRaisingEvents = true;
             watcher.Created += (sender, e) =>
                                     {

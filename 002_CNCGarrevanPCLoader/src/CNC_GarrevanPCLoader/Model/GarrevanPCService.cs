@@ -20,7 +20,7 @@ namespace CNC_GarrevanPCLoader.Model
                         FileName = GarrevanPaths.GarrevanPC + "\\" + GarrevanPaths.File_Name_CNC_GarrevanPC,
                         UseShellExecute = true,
                         Verb = "runas",
-                        WorkingDirectory = GarrevanPaths.GarrevanPC + "\\",
+                        WorkingDirectory = GarrevanPaths.GarrevanPC,
                         CreateNoWindow = true,
                         WindowStyle = ProcessWindowStyle.Hidden,                        
                     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 using BRANELOR.Shared;
@@ -8,8 +9,10 @@ namespace CNC_GarrevanPCLoader.Model
 {
     class GarrevanPaths
     {
-        public static String CEWin_Root="C:\\Program Files\\acontis_technologies";
-        public static String CEWin_Root_x86 = "C:\\Program Files (x86)\\acontis_technologies";
+        /// <summary> Drive root of the fixed paths below, from the "Root" setting of App.config </summary>
+        public static String Root = ConfigurationManager.AppSettings["Root"] ?? "C:\\";
+        public static String CEWin_Root=Root + "Program Files\\acontis_technologies";
+        public static String CEWin_Root_x86 = Root + "Program Files (x86)\\acontis_technologies";
         public static String Rel_CEWin_Bat = "\\EC-WinCE\\workspaces\\default\\shortcuts";
         public static string Rel_CEWin_Bin = "\\EC-WinCE\\Bin\\WINCE700\\x86";
         public static String m_sAPPPath{
@@ -22,22 +25,22 @@ namespace CNC_GarrevanPCLoader.Model
         }
         public static String CEWin_Bat;
         public static String Realtime;
-        public static String Update = "C:\\BRANELOR\\GarrevanPC\\DATA\\UPDATE";
-        public static String Data = "C:\\BRANELOR\\GarrevanPC\\DATA";
-        public static String GarrevanPCLog ="C:\\BRANELOR\\GarrevanPC\\Log";
-        public static String GarrevanPC = "C:\\BRANELOR\\GarrevanPC";
-        public static String WebServer = "C:\\BRANELOR\\GarrevanPC\\DATA\\WEBSERVER";
-        public static String Path_PlcGarrevanPC = "C:\\BRANELOR\\GarrevanPC\\DATA\\PLC";
+        public static String Update = Root + "BRANELOR\\GarrevanPC\\DATA\\UPDATE";
+        public static String Data = Root + "BRANELOR\\GarrevanPC\\DATA";
+        public static String GarrevanPCLog =Root + "BRANELOR\\GarrevanPC\\Log";
+        public static String GarrevanPC = Root + "BRANELOR\\GarrevanPC";
+        public static String WebServer = Root + "BRANELOR\\GarrevanPC\\DATA\\WEBSERVER";
+        public static String Path_PlcGarrevanPC = Root + "BRANELOR\\GarrevanPC\\DATA\\PLC";
         public static String File_Name_CNC_GarrevanPC = "CNC_GarrevanPC.exe";
         public static String File_Name_Web_Server = "CNC_WebServer.exe";
         public static String File_Name_CNC_Realtime = "CNC_Realtime.exe";
-        public static String File_Name_Reset_Command = "C:\\BRANELOR\\GarrevanPC\\Reset.txt";
+        public static String File_Name_Reset_Command = Root + "BRANELOR\\GarrevanPC\\Reset.txt";
         public static String File_Name_CEWin = "Start RTOS.bat";
         public static String CEWin_Arguments = "> CewinBatOutput.txt";
-        public static string Factory_GarrevanPC = "C:\\Program Files\\Talbebex\\GarrevanPC";
-        public static string File_FilterEnable = "C:\\Program Files\\Talbebex\\GarrevanPC\\FilterEnable.exe";
-        public static string File_FilterDisable = "C:\\Program Files\\Talbebex\\GarrevanPC\\FilterDisable.exe";
-        public static string File_FactoryUpdate = "C:\\Program Files\\Talbebex\\GarrevanPC\\FactoryUpdate.exe";
+        public static string Factory_GarrevanPC = Root + "Program Files\\Talbebex\\GarrevanPC";
+        public static string File_FilterEnable = Root + "Program Files\\Talbebex\\GarrevanPC\\FilterEnable.exe";
+        public static string File_FilterDisable = Root + "Program Files\\Talbebex\\GarrevanPC\\FilterDisable.exe";
+        public static string File_FactoryUpdate = Root + "Program Files\\Talbebex\\GarrevanPC\\FactoryUpdate.exe";
 
         public static void CheckPath(){
             try{

@@ -72,9 +72,8 @@ namespace CNC_Simulator
 		public frmSimulator()
 		{
 			InitializeComponent();
-			// CodeBase is a file URI, so the directory comes back as file:\C:\App; dropping the
-			// 6-character prefix leaves C:\App.
-			m_sAPPPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+			// The assembly's location is a plain path on Windows and under Mono alike.
+			m_sAPPPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 			if (m_sAPPPath.StartsWith("file:"))
 			{
 				m_sAPPPath = m_sAPPPath.Remove(0, "file:\\".Length);
@@ -429,13 +428,13 @@ namespace CNC_Simulator
 			this.scnInicializacao.RowLineThickness = 1;
 			this.scnInicializacao.Rows = "1";
 			this.scnInicializacao.RunScriptOnCyclic = "";
-			this.scnInicializacao.RunScriptOnCyclicRefresh = 0F;
+			this.scnInicializacao.RunScriptOnCyclicRefresh = 0;
 			this.scnInicializacao.RunScriptOnLoad = "";
 			this.scnInicializacao.RunScriptOnUnload = "";
 			this.scnInicializacao.ScreenID = 300;
 			this.scnInicializacao.ScreenName = "Inicialização";
 			this.scnInicializacao.Size = new System.Drawing.Size(879, 612);
-			this.scnInicializacao.SizeMode = BRANELOR.Components.Screen.Screen.ScreenSizeMode.Scaled;
+			this.scnInicializacao.SizeMode = BRANELOR.Components.Screen.Screen.ScreenSizeMode.FitToCnc;
 			this.scnInicializacao.TabIndex = 0;
 			this.scnInicializacao.Tag = null;
 			// 
@@ -492,13 +491,13 @@ namespace CNC_Simulator
 			this.scnPassword.RowLineThickness = 1;
 			this.scnPassword.Rows = "1";
 			this.scnPassword.RunScriptOnCyclic = "";
-			this.scnPassword.RunScriptOnCyclicRefresh = 0F;
+			this.scnPassword.RunScriptOnCyclicRefresh = 0;
 			this.scnPassword.RunScriptOnLoad = "";
 			this.scnPassword.RunScriptOnUnload = "";
 			this.scnPassword.ScreenID = 325;
 			this.scnPassword.ScreenName = "Screen Name";
 			this.scnPassword.Size = new System.Drawing.Size(408, 169);
-			this.scnPassword.SizeMode = BRANELOR.Components.Screen.Screen.ScreenSizeMode.Normal;
+			this.scnPassword.SizeMode = BRANELOR.Components.Screen.Screen.ScreenSizeMode.PopUp;
 			this.scnPassword.TabIndex = 1;
 			this.scnPassword.Tag = null;
 			// 
@@ -533,13 +532,13 @@ namespace CNC_Simulator
 			this.scnParametros.RowLineThickness = 1;
 			this.scnParametros.Rows = "1";
 			this.scnParametros.RunScriptOnCyclic = "";
-			this.scnParametros.RunScriptOnCyclicRefresh = 0F;
+			this.scnParametros.RunScriptOnCyclicRefresh = 0;
 			this.scnParametros.RunScriptOnLoad = "";
 			this.scnParametros.RunScriptOnUnload = "";
 			this.scnParametros.ScreenID = 303;
 			this.scnParametros.ScreenName = "Editor de Parâmetros";
 			this.scnParametros.Size = new System.Drawing.Size(879, 603);
-			this.scnParametros.SizeMode = BRANELOR.Components.Screen.Screen.ScreenSizeMode.Scaled;
+			this.scnParametros.SizeMode = BRANELOR.Components.Screen.Screen.ScreenSizeMode.FitToCnc;
 			this.scnParametros.TabIndex = 2;
 			this.scnParametros.Tag = null;
 			// 

@@ -8,17 +8,10 @@ using System.Windows.Forms.Design;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.ComponentModel.Design.Serialization;
-using BRANELOR.Components.WindowsMessages;
 using System.Collections.Generic;
-using BRANELOR.Components.Events;
-using CodeBetter.Json;
-using BRANELOR.Components.OemFactory;
 using BRANELOR.Components.General;
 using BRANELOR.Components.CustomPropertyEditors;
 using Newtonsoft.Json;
-using BRANELOR.LogSystem;
-using BRANELOR.Components.CustomFormEditors;
-using BRANELOR.Components.CncExecutionMonitor;
 
 namespace BRANELOR.Components
 {

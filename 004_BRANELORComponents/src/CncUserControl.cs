@@ -230,7 +230,7 @@ namespace BRANELOR.Components
 				return;
 			}
 
-			DataSet ds = new DataSet("Translation");
+			System.Data.DataSet ds = new System.Data.DataSet("Translation");
 			DataTable dt = new DataTable("Language");
 			ds.Tables.Add(dt);
 			dt.Columns.Add("MessageID", typeof(int));
@@ -400,7 +400,7 @@ namespace BRANELOR.Components
 			// Also counts as shown when screenId is the stored OldFitSelectedScreenID and the
 			// selected screen is 325 or in fit size mode.
 			if (_Cnc.SelectedScreenID == screenId || (_Cnc.OldFitSelectedScreenID == screenId && _Cnc.SelectedScreenID == 325)
-				|| (_Cnc.OldFitSelectedScreenID == screenId && _Cnc.SelectedScreen.SizeMode == Screen.Screen.enumSizeMode.fit))
+				|| (_Cnc.OldFitSelectedScreenID == screenId && _Cnc.SelectedScreen.SizeMode == Screen.Screen.ScreenSizeMode.FitToCnc))
 			{
 				return true;
 			}

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using BRANELOR.Components.Cnc;
 using BRANELOR.Components.General;
 using BRANELOR.Components.Screen;
-using BRANELOR.Components.DebugMonitor;
 using BRANELOR.Components.PlcMemoryMonitor;
 using System.Globalization;
 
@@ -630,7 +629,7 @@ namespace BRANELOR.Components.CncComboBox
                 if (
                         this._CB_Cnc.SelectedScreenID == screenId                                                                                                               // normal operation modes
                     || ((this._CB_Cnc.OldFitSelectedScreenID == screenId) && (this._CB_Cnc.SelectedScreenID == (int)BRANELOR.Components.Screen.Screen.SCREENS_LIST.SCREEN_KEYSELECT)) // operation inscreen compact key buttons mode
-                    || ((this._CB_Cnc.OldFitSelectedScreenID == screenId) && (this._CB_Cnc.SelectedScreen.SizeMode == BRANELOR.Components.Screen.Screen.SizeModeEnum.Compressed))          // operation compressed or double height mode without inscreen compact key buttons
+                    || ((this._CB_Cnc.OldFitSelectedScreenID == screenId) && (this._CB_Cnc.SelectedScreen.SizeMode == BRANELOR.Components.Screen.Screen.ScreenSizeMode.FitToCnc))          // operation compressed or double height mode without inscreen compact key buttons
                    )
                     return true;
             }

@@ -11,20 +11,8 @@ using System.Windows;
 using BRANELOR.Components.ButtonEx;
 using BRANELOR.Components.LabelEx;
 using BRANELOR.Components.CncPanelEx;
-using BRANELOR.Components.CncButtonsGrid;
-using BRANELOR.Components.CncNumericBox;
-using BRANELOR.Components.CncTextBox;
-using BRANELOR.Components.CncListBox;
-using BRANELOR.Components.CncGCodeViewer;
-using BRANELOR.Components.CncSimulator;
-using BRANELOR.Components.CncFileView;
-using BRANELOR.Components.CncGestureBox;
-using BRANELOR.Components.CncKeyboard;
-using BRANELOR.Components.CncToolPath;
 
-using BRANELOR.Components.API;
 using BRANELOR.Components.General;
-using BRANELOR.Components.ReportError;
 
 using Newtonsoft.Json.Linq;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BRANELOR.Components.CommandScript.ScriptDefinition;
 
 namespace BRANELOR.Components.CncDataBox
 {

@@ -11,7 +11,6 @@ using BRANELOR.Components.WarningMonitor;
 using BRANELOR.Components.Screen;
 using BRANELOR.Components.General;
 using System.ComponentModel.Design;
-using BRANELOR.Components.CommandScript.ExpressionFunctions;
 using System.Windows.Forms.Design;
 
 namespace BRANELOR.Components.CncDataBox
@@ -1372,7 +1371,7 @@ namespace BRANELOR.Components.CncDataBox
                 // was the previous selection and the current one is screen 325 or is in
                 // fit-stretch mode.
                 if (_DB_Cnc.SelectedScreenID == screenId || _DB_Cnc.OldFitSelectedScreenID == screenId && _DB_Cnc.SelectedScreenID == 325 ||
-                    _DB_Cnc.OldFitSelectedScreenID == screenId && _DB_Cnc.SelectedScreen.SizeMode == Screen.MODE.MODE_FIT_STRETCH)
+                    _DB_Cnc.OldFitSelectedScreenID == screenId && _DB_Cnc.SelectedScreen.SizeMode == Screen.ScreenSizeMode.FitToCnc)
                 {
                     return true;
                 }

@@ -4,7 +4,6 @@ namespace BRANELOR.Components.General
     using LabelEx;
     using BRANELOR.Components.NumberBox;
     using BRANELOR.Components.TextBoxEx;
-    using SimpleWifi;
     using System;
     using System.Collections;
     using System.Collections.Generic;

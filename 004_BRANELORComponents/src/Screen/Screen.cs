@@ -79,6 +79,12 @@ namespace BRANELOR.Components.Screen
 			ShowAxisPosition = 1,
 			FitToCnc = 2
 		}
+		public enum SCREENS_LIST : int
+		{
+			SCREEN_KEYSELECT = 325,
+			SCREEN_USER_START = 500,
+			SCREEN_USER_END = 549
+		}
 		public const string SCREENS_FOLDER = @"SCREENS\";
 		public const string SCREENS_FOLDER_LANGUAGE = @"LANGUAGE\";
 		public const string SCREENS_FILE_NAME = @"ScreensNames.xml";

@@ -1087,7 +1087,7 @@ namespace BRANELOR.Components.SoftKeyButton
 
         private void HidePopUpScreen()
         {
-            if (_Cnc.SelectedScreen.SizeMode != ModalDisplay.ModalDisplay.SIZEMODES_TYPE.FULLSCREEN)
+            if (_Cnc.SelectedScreen.SizeMode != Screen.Screen.ScreenSizeMode.PopUp)
                 return;
 
             int screenId = 0;

@@ -37,12 +37,12 @@ namespace BRANELOR.Components.UserMonitor
         };
 
         // Mode Of the User
-        private Cnc.Cnc.MODE_USER _User = Cnc.Cnc.MODE_USER.OPERATOR;
+        private Components.Cnc.Cnc.MODE_USER _User = Components.Cnc.Cnc.MODE_USER.OPERATOR;
         /// <summary>
         /// _CurrentUser is the level read from the CNC when the screen is selected; _User is the
         /// level picked in the combo box.
         /// </summary>
-        private Cnc.Cnc.MODE_USER _CurrentUser = Cnc.Cnc.MODE_USER.OPERATOR;
+        private Components.Cnc.Cnc.MODE_USER _CurrentUser = Components.Cnc.Cnc.MODE_USER.OPERATOR;
 
         /// <summary>
         /// Only a successful SetUser sets this to OK. It is reset to NOK whenever the panel is
@@ -94,12 +94,12 @@ namespace BRANELOR.Components.UserMonitor
         {
             // Without channel 1 the panel is not shown at all.
             if (_Cnc.CH1 == null) return;
-            Cnc.Cnc.MODE_USER ui = Cnc.Cnc.MODE_USER.OPERATOR; // User information
+            Components.Cnc.Cnc.MODE_USER ui = Components.Cnc.Cnc.MODE_USER.OPERATOR; // User information
             _Cnc.GetUser(ref ui);
 
             // Index 10 is the OPERATOR entry and index 1 is USER0.
             cbUsers.SelectedIndex = 10;
-            if (ui != Cnc.Cnc.MODE_USER.USER0) cbUsers.SelectedIndex = 1;
+            if (ui != Components.Cnc.Cnc.MODE_USER.USER0) cbUsers.SelectedIndex = 1;
 
             _User = (Cnc.Cnc.MODE_USER)cbUsers.SelectedIndex;
             _Validation = ValidUser.NOK;
@@ -438,18 +438,18 @@ namespace BRANELOR.Components.UserMonitor
         {
             switch ((Cnc.Cnc.VK_BRANELOR)e.KeyCode)
             {
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_DOWN: // right
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_DOWN: // right
                     navigateItemsRight();
                     break;
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_UP: // left
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_UP: // left
                     navigateItemsLeft();
                     break;
                 // Both keys act as Cancel and close the panel.
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_NO_ENT:
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_END:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_NO_ENT:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_END:
                     btnCancel_Click(null, null);
                     break;
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT:
                     navigateItemEnter();
                     break;
             }

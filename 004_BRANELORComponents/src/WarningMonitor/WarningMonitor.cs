@@ -15,6 +15,8 @@ using BRANELOR.Components.CEPortability;
 using BRANELOR.Components.DataSet;
 using System.IO;
 using System.Reflection;
+using File = System.IO.File;
+using Path = System.IO.Path;
 
 namespace BRANELOR.Components.WarningMonitor
 {
@@ -367,10 +369,10 @@ namespace BRANELOR.Components.WarningMonitor
             thMessagesUpdate.Priority = System.Threading.ThreadPriority.Normal;
 
             // These defaults are shown until the first status is read from the channel.
-            _CncWarningStatus.CncMode = Cnc.Cnc.MODE_EXECUTION.CONTINOUS;
-            _CncWarningStatus.ExeStatus = Cnc.Cnc.EXECUTION_STATUS.INIT;
-            _CncWarningStatus.SimMode = Cnc.Cnc.MODE_SIMULATION.NORMAL;
-            _CncWarningStatus.UserMode = Cnc.Cnc.MODE_USER.OPERATOR;
+            _CncWarningStatus.CncMode = Components.Cnc.Cnc.MODE_EXECUTION.CONTINOUS;
+            _CncWarningStatus.ExeStatus = Components.Cnc.Cnc.EXECUTION_STATUS.INIT;
+            _CncWarningStatus.SimMode = Components.Cnc.Cnc.MODE_SIMULATION.NORMAL;
+            _CncWarningStatus.UserMode = Components.Cnc.Cnc.MODE_USER.OPERATOR;
             _CncWarningStatus.ActiveErrors = 0;
 
             _Cnc_ScreenUpdate();
@@ -517,7 +519,7 @@ namespace BRANELOR.Components.WarningMonitor
         protected override void _Cnc_ScreenUpdate()
         {
             // While the form's layout is suspended, the update is skipped, except in the designer.
-            if (!this.CncForm.IsResumedLayout && !Misc.IsDesignMode())
+            if (!CncForm.IsResumedLayout && !Misc.IsDesignMode())
             {
                 return;
             }
@@ -607,7 +609,7 @@ namespace BRANELOR.Components.WarningMonitor
                 // The program message is not part of the equality check, so it is read on every
                 // refresh. In SIMULATION_ELEMENTS_TOOL_COMP_OFF mode it is not read and the last
                 // one is kept.
-                if (_CncWarningStatusTemp.SimMode != Cnc.Cnc.MODE_SIMULATION.SIMULATION_ELEMENTS_TOOL_COMP_OFF)
+                if (_CncWarningStatusTemp.SimMode != Components.Cnc.Cnc.MODE_SIMULATION.SIMULATION_ELEMENTS_TOOL_COMP_OFF)
                 {
                     this.CncMessageInfo();
                 }
@@ -785,18 +787,18 @@ namespace BRANELOR.Components.WarningMonitor
             {
                 switch (_CncWarningStatus.ExeStatus)
                 {
-                    case Cnc.Cnc.EXECUTION_STATUS.RUN:
-                    case Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_SYNC_RESUME:
-                    case Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_SYNC_STOP:
-                    case Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_WINDOW:
-                    case Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_DSP_RESUME:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.RUN:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_SYNC_RESUME:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_SYNC_STOP:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_WINDOW:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.WAIT_FOR_DSP_RESUME:
                         {
                             pnlExeStatus.BackColor = Color.Green;
                             lbExeStatus.BackColor = Color.Green;
                             // A SimMode of 0 or SIMULATION_POINTS shows text 7. Any other
                             // simulation mode shows text 8.
                             if ((short)_CncWarningStatus.SimMode == 0 ||
-                               _CncWarningStatus.SimMode == Cnc.Cnc.MODE_SIMULATION.SIMULATION_POINTS)
+                               _CncWarningStatus.SimMode == Components.Cnc.Cnc.MODE_SIMULATION.SIMULATION_POINTS)
                             {
                                 lbExeStatus.Text = TranslationMessage(7);
                             }
@@ -808,7 +810,7 @@ namespace BRANELOR.Components.WarningMonitor
                             lbExeStatus.Visible = true;
                         }
                         break;
-                    case Cnc.Cnc.EXECUTION_STATUS.PAUSE:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.PAUSE:
                         {
                             pnlExeStatus.BackColor = Color.Yellow;
                             lbExeStatus.BackColor = Color.Yellow;
@@ -819,14 +821,14 @@ namespace BRANELOR.Components.WarningMonitor
                         break;
                     // In HOLD and in unlisted states, the status bar is hidden rather than
                     // coloured.
-                    case Cnc.Cnc.EXECUTION_STATUS.HOLD:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.HOLD:
                         {
                             pnlExeStatus.Visible = false;
                             lbExeStatus.Visible = false;
                         }
                         break;
-                    case Cnc.Cnc.EXECUTION_STATUS.ERROR:
-                    case Cnc.Cnc.EXECUTION_STATUS.EMERGENCY:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.ERROR:
+                    case Components.Cnc.Cnc.EXECUTION_STATUS.EMERGENCY:
                         {
                             pnlExeStatus.BackColor = Color.Red;
                             lbExeStatus.BackColor = Color.Red;
@@ -848,47 +850,47 @@ namespace BRANELOR.Components.WarningMonitor
             // level 0 image and is marked "S".
             switch (_CncWarningStatus.UserMode)
             {
-                case Cnc.Cnc.MODE_USER.USER0:
+                case Components.Cnc.Cnc.MODE_USER.USER0:
                     _UserLevel = "0";
                     _UserImage = imgListUser[0];
                     break;
-                case Cnc.Cnc.MODE_USER.SUPER_USER:
+                case Components.Cnc.Cnc.MODE_USER.SUPER_USER:
                     _UserLevel = "S";
                     _UserImage = imgListUser[0];
                     break;
-                case Cnc.Cnc.MODE_USER.USER1:
+                case Components.Cnc.Cnc.MODE_USER.USER1:
                     _UserLevel = "1";
                     _UserImage = imgListUser[1];
                     break;
-                case Cnc.Cnc.MODE_USER.USER2:
+                case Components.Cnc.Cnc.MODE_USER.USER2:
                     _UserLevel = "2";
                     _UserImage = imgListUser[2];
                     break;
-                case Cnc.Cnc.MODE_USER.USER3:
+                case Components.Cnc.Cnc.MODE_USER.USER3:
                     _UserLevel = "3";
                     _UserImage = imgListUser[3];
                     break;
-                case Cnc.Cnc.MODE_USER.USER4:
+                case Components.Cnc.Cnc.MODE_USER.USER4:
                     _UserLevel = "4";
                     _UserImage = imgListUser[4];
                     break;
-                case Cnc.Cnc.MODE_USER.USER5:
+                case Components.Cnc.Cnc.MODE_USER.USER5:
                     _UserLevel = "5";
                     _UserImage = imgListUser[5];
                     break;
-                case Cnc.Cnc.MODE_USER.USER6:
+                case Components.Cnc.Cnc.MODE_USER.USER6:
                     _UserLevel = "6";
                     _UserImage = imgListUser[6];
                     break;
-                case Cnc.Cnc.MODE_USER.USER7:
+                case Components.Cnc.Cnc.MODE_USER.USER7:
                     _UserLevel = "7";
                     _UserImage = imgListUser[7];
                     break;
-                case Cnc.Cnc.MODE_USER.USER8:
+                case Components.Cnc.Cnc.MODE_USER.USER8:
                     _UserLevel = "8";
                     _UserImage = imgListUser[8];
                     break;
-                case Cnc.Cnc.MODE_USER.OPERATOR:
+                case Components.Cnc.Cnc.MODE_USER.OPERATOR:
                     _UserLevel = "";
                     _UserImage = imgListUser[9];
                     break;

@@ -1,0 +1,48 @@
+using WrnStatus = BRANELOR.Components.WarningMonitor.WarningMonitor.CNC_WRN_STATUSTYPE;
+
+namespace BRANELOR.Components.Cnc
+{
+    public partial class Cnc
+    {
+        /// <summary> An execution channel of the CNC (CH1..CH4) </summary>
+        public class Channel
+        {
+            private readonly Cnc _Cnc;
+            private readonly int _Id;
+
+            public Channel(Cnc cnc, int id)
+            {
+                _Cnc = cnc;
+                _Id = id;
+            }
+
+            /// <summary> Data root of the channel (ends with a separator) </summary>
+            public string DirectoryPathRoot { get { return _Cnc.DirectoryPathRoot; } }
+
+            public CncType TypeOfMachine { get; set; } = CncType.MILL;
+
+            /// <summary> Status shown by the header: active messages, execution status and modes, current user </summary>
+            public bool GetWRNStatusInfo(ref WrnStatus status)
+            {
+                if (status.MessageNumber == null) status.Initialize();
+                status.ActiveErrors = 0;
+                status.UserMode = _Cnc._User;
+                status.ExeStatus = (EXECUTION_STATUS)_Cnc._Engine.ExecutionStatus(_Id);
+                status.SimMode = MODE_SIMULATION.NO_SIM;
+                status.CncMode = MODE_EXECUTION.CONTINOUS;
+                return true;
+            }
+
+            /// <summary> Text of a message number </summary>
+            public void GetERRORString(int number, ref string text)
+            {
+                text = _Cnc._Engine.GetMessageText(number);
+            }
+
+            public void SetERRORString(int number, string text)
+            {
+                _Cnc._Engine.SetMessageText(number, text);
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Drawing;
+using System.IO;
+
+namespace BRANELOR.Components.General
+{
+    public static class ImageHelper
+    {
+        /// <summary>
+        /// Loads an image without keeping its file locked. With detach the image is copied to a
+        /// new bitmap, so nothing refers to the loaded bytes any more.
+        /// </summary>
+        public static Image FromFileNoLock(string path, bool detach)
+        {
+            var stream = new MemoryStream(File.ReadAllBytes(path));
+            var image = Image.FromStream(stream);
+            if (!detach)
+                return image;
+            using (stream)
+            using (image)
+                return new Bitmap(image);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace BRANELOR.Components.LabelEx
+{
+    public class LabelEx : Label
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace BRANELOR.Components.PictureBoxEx
+{
+    public class PictureBoxEx : PictureBox
+    {
+    }
+}

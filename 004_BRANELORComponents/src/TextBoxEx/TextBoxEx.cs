@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace BRANELOR.Components.TextBoxEx
+{
+    public class TextBoxEx : TextBox
+    {
+    }
+}

@@ -1,4 +1,5 @@
 using WrnStatus = BRANELOR.Components.WarningMonitor.WarningMonitor.CNC_WRN_STATUSTYPE;
+using Editor = BRANELOR.Components.ParameterEditor.ParameterEditor;
 
 namespace BRANELOR.Components.Cnc
 {
@@ -20,6 +21,43 @@ namespace BRANELOR.Components.Cnc
             public string DirectoryPathRoot { get { return _Cnc.DirectoryPathRoot; } }
 
             public CncType TypeOfMachine { get; set; } = CncType.MILL;
+
+            public delegate void ParameterNewChangedHandler(object sender, Editor.CNC_PARAMETERS_GLOBAL global, Editor.CNC_PARAMETERS_PLC plc, Editor.CNC_PARAMETERS_AXIS axis);
+
+            /// <summary> Raised when a parameter was changed </summary>
+            public event ParameterNewChangedHandler ParametersChanged;
+
+            public void GetParameters(ref Editor.CNC_PARAMETERS_GLOBAL parameters)
+            {
+                parameters.Initialize();
+                _Cnc.FillParameters("GLOBAL", parameters.ParGlobal);
+                parameters.Changes = _Cnc._ParametersChanges;
+            }
+
+            public void GetParameters(ref Editor.CNC_PARAMETERS_PLC parameters)
+            {
+                parameters.Initialize();
+                _Cnc.FillParameters("PLC", parameters.ParPlc);
+                parameters.Changes = _Cnc._ParametersChanges;
+            }
+
+            public void GetParameters(ref Editor.CNC_PARAMETERS_AXIS parameters)
+            {
+                parameters.Initialize();
+                _Cnc.FillParameters("AXIS", parameters.ParAxis);
+                parameters.Changes = _Cnc._ParametersChanges;
+            }
+
+            internal void OnParametersChanged()
+            {
+                var global = new Editor.CNC_PARAMETERS_GLOBAL();
+                var plc = new Editor.CNC_PARAMETERS_PLC();
+                var axis = new Editor.CNC_PARAMETERS_AXIS();
+                GetParameters(ref global);
+                GetParameters(ref plc);
+                GetParameters(ref axis);
+                ParametersChanged?.Invoke(this, global, plc, axis);
+            }
 
             /// <summary> Status shown by the header: active messages, execution status and modes, current user </summary>
             public bool GetWRNStatusInfo(ref WrnStatus status)

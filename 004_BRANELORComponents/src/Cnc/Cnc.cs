@@ -122,6 +122,7 @@ namespace BRANELOR.Components.Cnc
             _Engine = new RealtimeEngine();
             CH1 = new Channel(this, 1);
             LoadUsers();
+            LoadParameters();
             LoadPlcVariables();
 
             SuspendLayout();

@@ -161,6 +161,7 @@ namespace GarrevanPC.Tests
 
                 Assert.True(File.Exists(Path.Combine(root.R, "DATA", "kept.txt")));
                 Assert.False(File.Exists(Path.Combine(root.R, "DATA", "new.txt")));
+                Assert.True(LoaderRoot.WaitFor(() => root.Rebooted));
             }
         }
 

@@ -82,6 +82,10 @@ namespace BRANELOR.Components.ButtonEx
         [Category("ButtonEx")]
         public string BT_Text { get { return this._BT_Text; } set { this._BT_Text = value ?? ""; this.Invalidate(); } }
 
+        /// <summary> The caption, the same as BT_Text </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public override string Text { get { return BT_Text; } set { BT_Text = value; } }
+
         [Category("ButtonEx")]
         public TextAlign BT_TextAlign { get { return this._BT_TextAlign; } set { this._BT_TextAlign = value; this.Invalidate(); } }
 

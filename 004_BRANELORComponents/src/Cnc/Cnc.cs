@@ -106,6 +106,9 @@ namespace BRANELOR.Components.Cnc
             form.KeyPreview = true;
             form.KeyDown += Form_KeyDown;
             form.KeyUp += Form_KeyUp;
+            var cncForm = form as CncForm;
+            if (cncForm != null)
+                cncForm.ResumeLayoutComplete += (s, a) => CncForm.IsResumedLayout = true;
         }
 
         /// <summary>
@@ -145,6 +148,9 @@ namespace BRANELOR.Components.Cnc
             ResizeScreens();
             SelectedScreenID = START_SCREEN_ID;
 
+            // The components are laid out before they initialise, and again in the language.
+            CncForm.IsResumedLayout = true;
+            AppResumeLayoutComplete?.Invoke(this, EventArgs.Empty);
             OnCncInitialized(EventArgs.Empty);
             OnReloadTranslation(EventArgs.Empty);
             CncForm.IsResumedLayout = true;

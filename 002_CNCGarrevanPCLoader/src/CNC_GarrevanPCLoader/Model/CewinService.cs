@@ -139,7 +139,7 @@ namespace CNC_GarrevanPCLoader.Model
             try
             {
                 Process p = new Process();
-                p.StartInfo.FileName = GarrevanPaths.GarrevanPC + @"\" + GarrevanPaths.File_Name_CNC_Realtime;
+                p.StartInfo.FileName = Path.GetFullPath(GarrevanPaths.GarrevanPC + @"\" + GarrevanPaths.File_Name_CNC_Realtime);
                 p.StartInfo.UseShellExecute = true;
                 p.StartInfo.CreateNoWindow = true; // make sure it does not show up
                 p.StartInfo.Verb = "runas";

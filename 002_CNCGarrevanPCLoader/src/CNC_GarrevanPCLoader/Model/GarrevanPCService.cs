@@ -17,7 +17,7 @@ namespace CNC_GarrevanPCLoader.Model
                 {
                     StartInfo =
                     {
-                        FileName = GarrevanPaths.GarrevanPC + "\\" + GarrevanPaths.File_Name_CNC_GarrevanPC,
+                        FileName = Path.GetFullPath(GarrevanPaths.GarrevanPC + "\\" + GarrevanPaths.File_Name_CNC_GarrevanPC),
                         UseShellExecute = true,
                         Verb = "runas",
                         WorkingDirectory = GarrevanPaths.GarrevanPC,

@@ -20,7 +20,7 @@ namespace CNC_GarrevanPCLoader.Model
                 {
                     StartInfo =
                     {
-                        FileName = GarrevanPaths.GarrevanPC + "\\" + GarrevanPaths.File_Name_Web_Server,
+                        FileName = Path.GetFullPath(GarrevanPaths.GarrevanPC + "\\" + GarrevanPaths.File_Name_Web_Server),
                         UseShellExecute = true,
                         Verb = "runas",
                         WorkingDirectory = GarrevanPaths.GarrevanPC,

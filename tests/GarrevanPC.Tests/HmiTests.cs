@@ -211,6 +211,12 @@ namespace GarrevanPC.Tests
                 Assert.Equal(new[] { Cnc.MODE_USER.USER0 }, users.ToArray());
                 Assert.True(HmiRoot.Until(() => cnc.SelectedScreenID == 300));
 
+                // Escape typed on the form reaches the login as the CNC's "no enter" key and closes it.
+                HmiRoot.Call(HmiRoot.Field<Control>(cnc.warningMonitor1, "pnlPbUser0"), "OnClick", EventArgs.Empty);
+                Assert.Equal(325, cnc.SelectedScreenID);
+                HmiRoot.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+                Assert.Equal(300, cnc.SelectedScreenID);
+
                 Assert.False(cnc.ChangeUserPassword(Cnc.MODE_USER.USER0, "1234", "2000"));
                 Assert.True(cnc.ChangeUserPassword(Cnc.MODE_USER.USER0, "1000", "2000"));
                 HmiRoot.Stop(form);

@@ -214,7 +214,8 @@ namespace GarrevanPC.Tests
                 // Escape typed on the form reaches the login as the CNC's "no enter" key and closes it.
                 HmiRoot.Call(HmiRoot.Field<Control>(cnc.warningMonitor1, "pnlPbUser0"), "OnClick", EventArgs.Empty);
                 Assert.Equal(325, cnc.SelectedScreenID);
-                HmiRoot.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+                var escape = Message.Create(form.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                Application.FilterMessage(ref escape);
                 Assert.Equal(300, cnc.SelectedScreenID);
 
                 Assert.False(cnc.ChangeUserPassword(Cnc.MODE_USER.USER0, "1234", "2000"));
@@ -246,6 +247,44 @@ namespace GarrevanPC.Tests
                 Assert.True(HmiRoot.Until(() => cnc.warningMonitor1.ScreenName == "Machine"));
                 Assert.NotNull(HmiRoot.Softkey(cnc, "Parameters"));
                 Assert.Equal("Password", HmiRoot.Field<Label>(HmiRoot.Field<Control>(form, "userMonitor1"), "lbPassword").Text);
+                HmiRoot.Stop(form);
+            }
+        }
+        [Fact]
+        public void TheParameterEditorListsTheParametersAndSavesAChangeOnlyForAPermittedUser()
+        {
+            using (var root = new HmiRoot())
+            {
+                var form = new frmSimulator();
+                var cnc = HmiRoot.Start(form);
+                cnc.SelectedScreenID = 303;
+                var editor = HmiRoot.Field<BRANELOR.Components.ParameterEditor.ParameterEditor>(form, "parameterEditor1");
+                var lines = HmiRoot.Field<System.Collections.IList>(editor, "_Lines");
+                Assert.Equal("Maximum feed rate", HmiRoot.Field<Label>(lines[0], "Description").Text);
+                Assert.Equal("5000", HmiRoot.Field<Label>(lines[0], "Value").Text);
+                var value = HmiRoot.Field<TextBox>(editor, "tbValue");
+
+                void Change(int line, string text)
+                {
+                    HmiRoot.Call(editor, "SelectLine", line);
+                    HmiRoot.Call(editor, "StartEditing");
+                    value.Text = text;
+                    HmiRoot.Call(editor, "ConfirmEditing");
+                }
+
+                Change(0, "6000");
+                Assert.False(value.Visible);
+                Assert.Equal("5000", HmiRoot.Field<Label>(lines[0], "Value").Text);
+
+                Assert.True(cnc.SetUser(Cnc.MODE_USER.USER0, "1000"));
+                Change(0, "6000");
+                Change(2, "20000");
+                Assert.Equal("6000", HmiRoot.Field<Label>(lines[0], "Value").Text);
+                Assert.Equal("12000", HmiRoot.Field<Label>(lines[2], "Value").Text);
+                var global = new BRANELOR.Components.ParameterEditor.ParameterEditor.CNC_PARAMETERS_GLOBAL();
+                cnc.CH1.GetParameters(ref global);
+                Assert.Equal(6000f, global.ParGlobal[1]);
+                Assert.Contains("<Value>6000</Value>", File.ReadAllText(root.Data + "PARAMETERS/Parameters.xml"));
                 HmiRoot.Stop(form);
             }
         }

@@ -103,9 +103,7 @@ namespace BRANELOR.Components.Cnc
             // Starts once the form has loaded and its windows exist.
             form.Load += (s, a) => form.BeginInvoke(new Action(Start));
             form.FormClosing += (s, a) => Stop();
-            form.KeyPreview = true;
-            form.KeyDown += Form_KeyDown;
-            form.KeyUp += Form_KeyUp;
+            Application.AddMessageFilter(new KeyFilter(this));
             var cncForm = form as CncForm;
             if (cncForm != null)
                 cncForm.ResumeLayoutComplete += (s, a) => CncForm.IsResumedLayout = true;
@@ -262,18 +260,37 @@ namespace BRANELOR.Components.Cnc
             return 0;
         }
 
-        private void Form_KeyDown(object sender, KeyEventArgs e)
+        /// <summary>
+        /// Sees the keys typed in the Cnc's form before its controls do (arrows included, which the
+        /// form would otherwise use to move the focus) and passes them on as CNC keys: KeyPressed
+        /// when pressed, PosKeyPressed when released.
+        /// </summary>
+        private class KeyFilter : IMessageFilter
         {
-            int code = CncKeyCode(e.KeyCode);
-            if (code != 0 && _IsInitialized)
-                KeyPressed?.Invoke(this, new CncKeyPressEventArgs(code));
-        }
+            private const int WM_KEYDOWN = 0x100;
+            private const int WM_KEYUP = 0x101;
+            private readonly Cnc _Cnc;
 
-        private void Form_KeyUp(object sender, KeyEventArgs e)
-        {
-            int code = CncKeyCode(e.KeyCode);
-            if (code != 0 && _IsInitialized)
-                PosKeyPressed?.Invoke(this, new CncKeyPressEventArgs(code));
+            public KeyFilter(Cnc cnc)
+            {
+                _Cnc = cnc;
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if ((m.Msg != WM_KEYDOWN && m.Msg != WM_KEYUP) || !_Cnc._IsInitialized || _Cnc._IsDeinitializing)
+                    return false;
+                var control = Control.FromChildHandle(m.HWnd);
+                int code = CncKeyCode((Keys)(m.WParam.ToInt64() & (long)Keys.KeyCode));
+                if (code == 0 || control == null || control.FindForm() != _Cnc._Form)
+                    return false;
+                var e = new CncKeyPressEventArgs(code);
+                if (m.Msg == WM_KEYDOWN)
+                    _Cnc.KeyPressed?.Invoke(_Cnc, e);
+                else
+                    _Cnc.PosKeyPressed?.Invoke(_Cnc, e);
+                return false;
+            }
         }
 
         #endregion

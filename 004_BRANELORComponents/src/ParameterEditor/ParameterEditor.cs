@@ -346,10 +346,7 @@ namespace BRANELOR.Components.ParameterEditor
             ShowLines();
         }
 
-        /// <summary>
-        /// The arrows reach the Cnc as KEY_NAV_UP/KEY_NAV_DOWN only when the focused control takes
-        /// them as input; otherwise the form moves the focus with them.
-        /// </summary>
+        /// <summary> The arrows are the list's keys, so the form does not move the focus with them </summary>
         protected override bool IsInputKey(Keys keyData)
         {
             return keyData == Keys.Up || keyData == Keys.Down || base.IsInputKey(keyData);

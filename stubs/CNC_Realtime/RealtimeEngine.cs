@@ -2,7 +2,8 @@
 // PLC program, interpreter, axes). That engine is a device and is not rebuilt here. This in-process
 // stand-in, created by the Cnc when it initialises, only holds what the engine owns and answers
 // reads with what was written: PLC memory, H registers, named variables, the last key codes, the
-// softkey status block, the execution status and the message texts. Of the machine's PLC program
+// softkey status block, the execution status, the active messages and their texts. Of the
+// machine's PLC program
 // it plays one rule: a key code that is a screen id sets the screen-id variable.
 using System;
 using System.Collections.Generic;
@@ -28,12 +29,16 @@ namespace CNC_Realtime
         private readonly int[] _softkeyStatus = new int[SOFTKEY_STATUS_SIZE];
         private readonly int[] _executionStatus = new int[CHANNELS + 1];
         private readonly Dictionary<int, string> _messageTexts = new Dictionary<int, string>();
+        private readonly List<int>[] _messages = new List<int>[CHANNELS + 1];
         private string _lastScript = "";
 
         public RealtimeEngine()
         {
             for (int channel = 0; channel <= CHANNELS; channel++)
+            {
                 _executionStatus[channel] = 1; // idle
+                _messages[channel] = new List<int>();
+            }
         }
 
         public byte[] ReadPlc(int address, int count)
@@ -129,6 +134,27 @@ namespace CNC_Realtime
         {
             lock (_lock)
                 return _executionStatus[channel];
+        }
+
+        /// <summary> Numbers of the messages active on a channel </summary>
+        public int[] ActiveMessages(int channel)
+        {
+            lock (_lock)
+                return _messages[channel].ToArray();
+        }
+
+        /// <summary> Raises a message on a channel (what the engine does on an alarm) </summary>
+        public void PostMessage(int channel, int number)
+        {
+            lock (_lock)
+                if (!_messages[channel].Contains(number))
+                    _messages[channel].Add(number);
+        }
+
+        public void ClearMessage(int channel, int number)
+        {
+            lock (_lock)
+                _messages[channel].Remove(number);
         }
 
         public string GetMessageText(int number)

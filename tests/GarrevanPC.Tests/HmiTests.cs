@@ -288,5 +288,39 @@ namespace GarrevanPC.Tests
                 HmiRoot.Stop(form);
             }
         }
+        [Fact]
+        public void AToggleSoftkeyFlipsItsMemoryBitAndSendsItsCodesAndALockedSoftkeyIsRefused()
+        {
+            using (var root = new HmiRoot())
+            {
+                var file = root.Data + "SOFTKEYS/LANGUAGE/ENGLISH/SoftkeysDescription.xml";
+                File.WriteAllText(file, File.ReadAllText(file).Replace("</NV_Config>",
+                    "<SoftkeysDescription><_SoftkeyState_Identification>H0-4</_SoftkeyState_Identification><SoftkeyType>TOGGLE</SoftkeyType>" +
+                    "<MainTextPortuguese>Light</MainTextPortuguese><PressCode>20</PressCode><ReleaseCode>21</ReleaseCode><BitMemory>0</BitMemory></SoftkeysDescription>" +
+                    "<SoftkeysDescription><_SoftkeyState_Identification>H0-5</_SoftkeyState_Identification><SoftkeyType>STANDARD</SoftkeyType>" +
+                    "<MainTextPortuguese>Locked</MainTextPortuguese><ReleaseCode>303</ReleaseCode><BitEnable>1</BitEnable></SoftkeysDescription></NV_Config>"));
+                var form = new frmSimulator();
+                var cnc = HmiRoot.Start(form);
+                var status = new BRANELOR.Components.SoftKeyButton.SoftKeyButton.SOFTKEY_STATUSTYPE();
+
+                HmiRoot.Press(HmiRoot.Softkey(cnc, "Light"));
+                cnc.GetSoftkeyStatusInfo(ref status);
+                Assert.Equal(1, status.Sfk_Memory & 1);
+                Assert.Equal(20, cnc.Engine.LastKeyCode(1));
+                HmiRoot.Press(HmiRoot.Softkey(cnc, "Light"));
+                cnc.GetSoftkeyStatusInfo(ref status);
+                Assert.Equal(0, status.Sfk_Memory & 1);
+                Assert.Equal(21, cnc.Engine.LastKeyCode(1));
+
+                status.Sfk_Disable = 2;
+                cnc.SetSoftkeyStatusInfo(status);
+                HmiRoot.Press(HmiRoot.Softkey(cnc, "Locked"));
+                Assert.Equal("Softkey disabled", cnc.warningMonitor1.ErrorMessage);
+                Assert.Equal(21, cnc.Engine.LastKeyCode(1));
+                HmiRoot.Until(() => false, 300);
+                Assert.Equal(300, cnc.SelectedScreenID);
+                HmiRoot.Stop(form);
+            }
+        }
     }
 }

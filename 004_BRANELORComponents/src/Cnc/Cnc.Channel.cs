@@ -63,7 +63,13 @@ namespace BRANELOR.Components.Cnc
             public bool GetWRNStatusInfo(ref WrnStatus status)
             {
                 if (status.MessageNumber == null) status.Initialize();
-                status.ActiveErrors = 0;
+                var messages = _Cnc._Engine.ActiveMessages(_Id);
+                status.ActiveErrors = System.Math.Min(messages.Length, status.MessageNumber.Length);
+                for (int i = 0; i < status.MessageNumber.Length; i++)
+                {
+                    status.MessageNumber[i] = i < status.ActiveErrors ? messages[i] : 0;
+                    status.MessageChannel[i] = i < status.ActiveErrors ? _Id : 0;
+                }
                 status.UserMode = _Cnc._User;
                 status.ExeStatus = (EXECUTION_STATUS)_Cnc._Engine.ExecutionStatus(_Id);
                 status.SimMode = MODE_SIMULATION.NO_SIM;

@@ -160,6 +160,7 @@ namespace BRANELOR.Components.Cnc
             if (warningMonitor1 == null) return;
             SuspendLayout();
             warningMonitor1.Bounds = new Rectangle(0, 0, Width, WarningMonitorHeigth);
+            axisPosition1.Bounds = new Rectangle(0, WarningMonitorHeigth, Width - VerticalSoftkeysWidth, AxisPositionHeight);
             softkeyTreeHorizontal1.Bounds = new Rectangle(0, Height - HorizontalSoftkeysHeigth, Width, HorizontalSoftkeysHeigth);
             softkeyTreeVertical1.Bounds = new Rectangle(Width - VerticalSoftkeysWidth, WarningMonitorHeigth, VerticalSoftkeysWidth, Height - WarningMonitorHeigth - HorizontalSoftkeysHeigth);
             ResumeLayout();

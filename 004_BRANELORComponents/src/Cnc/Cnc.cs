@@ -50,7 +50,7 @@ namespace BRANELOR.Components.Cnc
         public SoftkeyTreeHorizontal.SoftkeyTreeHorizontal softkeyTreeHorizontal1;
         public SoftkeyTreeVertical.SoftkeyTreeVertical softkeyTreeVertical1;
 
-        /// <summary> Axis position strip shown with ShowAxisPosition screens (none on this HMI: the header stands for it) </summary>
+        /// <summary> Strip of AxisPositionHeight under the header, shown above ShowAxisPosition screens </summary>
         public Control axisPosition1;
 
         #endregion
@@ -130,6 +130,8 @@ namespace BRANELOR.Components.Cnc
             warningMonitor1 = new WarningMonitor.WarningMonitor { Name = "warningMonitor1" };
             softkeyTreeVertical1 = new SoftkeyTreeVertical.SoftkeyTreeVertical { Name = "softkeyTreeVertical1" };
             softkeyTreeHorizontal1 = new SoftkeyTreeHorizontal.SoftkeyTreeHorizontal { Name = "softkeyTreeHorizontal1", SoftkeyTreeVertical = softkeyTreeVertical1 };
+            axisPosition1 = new Panel { Name = "axisPosition1" };
+            Controls.Add(axisPosition1);
             Controls.Add(warningMonitor1);
             Controls.Add(softkeyTreeHorizontal1);
             Controls.Add(softkeyTreeVertical1);

@@ -151,12 +151,6 @@ namespace CNC_Realtime
                     _messages[channel].Add(number);
         }
 
-        public void ClearMessage(int channel, int number)
-        {
-            lock (_lock)
-                _messages[channel].Remove(number);
-        }
-
         public string GetMessageText(int number)
         {
             lock (_lock)

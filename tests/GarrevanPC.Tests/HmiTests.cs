@@ -319,6 +319,10 @@ namespace GarrevanPC.Tests
                 Assert.Equal(21, cnc.Engine.LastKeyCode(1));
                 HmiRoot.Until(() => false, 300);
                 Assert.Equal(300, cnc.SelectedScreenID);
+
+                // A message the engine raises reaches the header.
+                cnc.Engine.PostMessage(1, 16);
+                Assert.True(HmiRoot.Until(() => cnc.warningMonitor1.ActiveErrors == 1));
                 HmiRoot.Stop(form);
             }
         }

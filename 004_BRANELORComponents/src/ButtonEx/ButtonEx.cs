@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace BRANELOR.Components.ButtonEx
@@ -25,9 +24,7 @@ namespace BRANELOR.Components.ButtonEx
         private Color _BT_ForeColor = Color.White;
         private Color _BT_BorderColor = Color.Black;
         private int _BT_BorderWidth = 1;
-        private string _BT_Image = "";
         private Image _Picture;
-        private Image _ImageFromFile;
 
         #endregion
 
@@ -46,7 +43,7 @@ namespace BRANELOR.Components.ButtonEx
             using (var back = new SolidBrush(this.Enabled ? this._BT_BackColor : ControlPaint.Light(this._BT_BackColor)))
                 g.FillRectangle(back, rect);
 
-            var image = this._Picture ?? this._ImageFromFile;
+            var image = this._Picture;
             int textLeft = this._BT_BorderWidth + 2;
             if (image != null)
             {
@@ -101,18 +98,9 @@ namespace BRANELOR.Components.ButtonEx
         [Category("ButtonEx")]
         public int BT_BorderWidth { get { return this._BT_BorderWidth; } set { this._BT_BorderWidth = Math.Max(0, value); this.Invalidate(); } }
 
-        /// <summary> Image file drawn when no Picture is set </summary>
+        /// <summary> Image file of the button </summary>
         [Category("ButtonEx")]
-        public string BT_Image
-        {
-            get { return this._BT_Image; }
-            set
-            {
-                this._BT_Image = value ?? "";
-                this._ImageFromFile = File.Exists(this._BT_Image) ? General.ImageHelper.FromFileNoLock(this._BT_Image, false) : null;
-                this.Invalidate();
-            }
-        }
+        public string BT_Image { get; set; } = "";
 
         [Category("ButtonEx")]
         public string BT_CodeToExecute { get; set; } = "";

@@ -52,17 +52,12 @@ namespace BRANELOR.Components.Cnc
         {
             NONE = 0,
             ENGLISH,
-            PORTUGUESE,
-            SPANISH,
-            GERMAN,
-            FRENCH,
-            ITALIAN
+            PORTUGUESE
         }
 
         public enum CncType
         {
             MILL = 0,
-            LATHE,
             ILS_LASER8
         }
 
@@ -92,8 +87,6 @@ namespace BRANELOR.Components.Cnc
         {
             public int NetworkDHCP;
             public string strIP_Address;
-            public string strSubnetMask;
-            public string strGateway;
         }
 
         /// <summary> One object of a user screen's focus order </summary>

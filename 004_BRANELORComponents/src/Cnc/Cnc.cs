@@ -37,8 +37,6 @@ namespace BRANELOR.Components.Cnc
         private bool _IsDeinitializing;
         private bool _IsUIInitialized;
         private bool _IsReloadedTranslation;
-        private bool _ConfirmationBoxOk;
-        private bool _ConfirmationBoxCancel;
 
         /// <summary> Whether the components load their own translation files </summary>
         public bool _AutomaticTranslate = true;
@@ -71,8 +69,6 @@ namespace BRANELOR.Components.Cnc
         [Category("Cnc Events")] public event EventHandler CncUpdate;
         [Category("Cnc Events")] public event EventHandler CncPlcReloaded;
         [Category("Cnc Events")] public event EventHandler RemoteMonitorStatus;
-        [Category("Cnc Events")] public event EventHandler CncConfirmationBoxOk;
-        [Category("Cnc Events")] public event EventHandler CncConfirmationBoxCancel;
         [Category("Cnc Events")] public event EventHandler CncConfirmationBoxLoadTexts;
         [Category("Cnc Events")] public event CncKeyPressEventHandler KeyPressed;
         [Category("Cnc Events")] public event CncKeyPressEventHandler PosKeyPressed;
@@ -224,15 +220,13 @@ namespace BRANELOR.Components.Cnc
             return null;
         }
 
-        /// <summary> Network configuration of the panel: NetworkDHCP (0 = fixed address) and the addresses from the configuration file </summary>
+        /// <summary> Network configuration of the panel: NetworkDHCP (0 = fixed address) and the address from the configuration file </summary>
         public void GetNetworkCNCConfig(ref CNC_NET_FILE_CONFIG config)
         {
             var network = ConfigurationElement()?.Element("Network");
             int dhcp;
             config.NetworkDHCP = int.TryParse(network?.Element("DHCP")?.Value, out dhcp) ? dhcp : 1;
             config.strIP_Address = network?.Element("IPAddress")?.Value ?? "";
-            config.strSubnetMask = network?.Element("SubnetMask")?.Value ?? "";
-            config.strGateway = network?.Element("Gateway")?.Value ?? "";
         }
 
         #endregion
@@ -309,24 +303,13 @@ namespace BRANELOR.Components.Cnc
         [Browsable(false)]
         public string ConfirmationBoxMessageContent { get; set; } = "";
 
+        /// <summary> Set by the confirmation box's OK </summary>
         [Browsable(false)]
-        public string ConfirmationBoxComponentNameFrom { get; set; } = "";
+        public bool ConfirmationBoxOk { get; set; }
 
-        /// <summary> Set by the confirmation box's OK: raises CncConfirmationBoxOk </summary>
+        /// <summary> Set by the confirmation box's Cancel </summary>
         [Browsable(false)]
-        public bool ConfirmationBoxOk
-        {
-            get { return _ConfirmationBoxOk; }
-            set { _ConfirmationBoxOk = value; if (value) CncConfirmationBoxOk?.Invoke(this, EventArgs.Empty); }
-        }
-
-        /// <summary> Set by the confirmation box's Cancel: raises CncConfirmationBoxCancel </summary>
-        [Browsable(false)]
-        public bool ConfirmationBoxCancel
-        {
-            get { return _ConfirmationBoxCancel; }
-            set { _ConfirmationBoxCancel = value; if (value) CncConfirmationBoxCancel?.Invoke(this, EventArgs.Empty); }
-        }
+        public bool ConfirmationBoxCancel { get; set; }
 
         #endregion
 
@@ -389,16 +372,10 @@ namespace BRANELOR.Components.Cnc
         [Category("Cnc Fonts")] public Font WarningMonitorFontSmall { get; set; } = new Font("Microsoft Sans Serif", 16F, FontStyle.Bold);
 
         [Category("Cnc Colors")] public Color ColorOfBackground { get; set; } = Color.White;
-        [Category("Cnc Colors")] public Color ColorOfDescriptionHeader { get; set; } = Color.LightSteelBlue;
         [Category("Cnc Colors")] public Color ColorOfHeaders { get; set; } = Color.SteelBlue;
-        [Category("Cnc Colors")] public Color ColorOfLine { get; set; } = Color.White;
         [Category("Cnc Colors")] public Color ColorOfLineFont { get; set; } = Color.Black;
-        [Category("Cnc Colors")] public Color ColorOfLineSelected { get; set; } = Color.Orange;
-        [Category("Cnc Colors")] public Color ColorOfLineSelectedFont { get; set; } = Color.Black;
         [Category("Cnc Colors")] public Color ColorOfMenusHeader { get; set; } = Color.SteelBlue;
         [Category("Cnc Colors")] public Color ColorOfMenusHeaderFont { get; set; } = Color.White;
-        [Category("Cnc Colors")] public Color ColorOfScrollBar { get; set; } = SystemColors.Control;
-        [Category("Cnc Colors")] public Color ColorOfScrollBarCursor { get; set; } = Color.Gray;
         [Category("Cnc Colors")] public Color ColorOfHorizontalSoftkeys { get; set; } = Color.FromArgb(0, 75, 150);
         [Category("Cnc Colors")] public Color ColorOfHorizontalSoftkeysBackground { get; set; } = Color.FromArgb(0, 46, 92);
         [Category("Cnc Colors")] public Color ColorOfHorizontalSoftkeysExpand { get; set; } = Color.Orange;

@@ -38,24 +38,11 @@ namespace BRANELOR.Components.CncPanelEx
             this.SetStyle(ControlStyles.ResizeRedraw, true);
         }
 
-        /// <summary> Number of cells of a grid spec: "3" or relative sizes "1;2;1" </summary>
-        private static float[] GridSizes(string spec)
+        /// <summary> Number of cells given by a grid property ("1" when it holds no number) </summary>
+        private static int Cells(string spec)
         {
             int n;
-            if (int.TryParse(spec, out n))
-            {
-                var equal = new float[Math.Max(1, n)];
-                for (int i = 0; i < equal.Length; i++) equal[i] = 1;
-                return equal;
-            }
-            var parts = (spec ?? "").Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries);
-            var sizes = new float[Math.Max(1, parts.Length)];
-            for (int i = 0; i < sizes.Length; i++)
-            {
-                float f;
-                sizes[i] = i < parts.Length && float.TryParse(parts[i], out f) && f > 0 ? f : 1;
-            }
-            return sizes;
+            return int.TryParse(spec, out n) && n > 0 ? n : 1;
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -81,27 +68,15 @@ namespace BRANELOR.Components.CncPanelEx
 
             using (var pen = new SolidBrush(this._BorderColor))
             {
-                var columns = GridSizes(this._Columns);
-                var rows = GridSizes(this._Rows);
+                int columns = Cells(this._Columns), rows = Cells(this._Rows);
                 int top = this._DrawColumnOverHeader ? 0 : this._HeaderTopHeight;
                 int bottom = rect.Height - (this._DrawColumnOverHeader ? 0 : this._HeaderBottomHeight);
                 int left = this._DrawRowOverHeader ? 0 : this._HeaderLeftWidth;
                 int right = rect.Width - (this._DrawRowOverHeader ? 0 : this._HeaderRightWidth);
-                float total = 0, x = 0;
-                foreach (var c in columns) total += c;
-                for (int i = 0; i < columns.Length - 1; i++)
-                {
-                    x += columns[i] * rect.Width / total;
-                    g.FillRectangle(pen, x - this._ColumnLineThickness / 2f, top, this._ColumnLineThickness, bottom - top);
-                }
-                total = 0;
-                float y = 0;
-                foreach (var r in rows) total += r;
-                for (int i = 0; i < rows.Length - 1; i++)
-                {
-                    y += rows[i] * rect.Height / total;
-                    g.FillRectangle(pen, left, y - this._RowLineThickness / 2f, right - left, this._RowLineThickness);
-                }
+                for (int i = 1; i < columns; i++)
+                    g.FillRectangle(pen, i * rect.Width / columns - this._ColumnLineThickness / 2, top, this._ColumnLineThickness, bottom - top);
+                for (int i = 1; i < rows; i++)
+                    g.FillRectangle(pen, left, i * rect.Height / rows - this._RowLineThickness / 2, right - left, this._RowLineThickness);
 
                 if (this._BorderThickness > 0)
                 {

@@ -45,7 +45,7 @@ namespace BRANELOR.Components.CncSoftkey
         #region Fields
 
         private Cnc.Cnc _Cnc;
-        private int _ChannelId = 1;
+        private const int CHANNEL = 1;
         private SoftkeyType _Type = SoftkeyType.Empty;
         private PictureAlignType _PictureAlign = PictureAlignType.Left;
         private TextAlignType _TextAlign = TextAlignType.Left;
@@ -154,7 +154,7 @@ namespace BRANELOR.Components.CncSoftkey
                 if (c == "") continue;
                 if (int.TryParse(c, out keyCode))
                 {
-                    if (keyCode > 0) _Cnc.SetPlcKeyCode(keyCode, _ChannelId);
+                    if (keyCode > 0) _Cnc.SetPlcKeyCode(keyCode, CHANNEL);
                 }
                 else if (c.EndsWith(".lua"))
                     _Cnc.RunScript(c);
@@ -265,9 +265,6 @@ namespace BRANELOR.Components.CncSoftkey
 
         [Category("Cnc"), DefaultValue(null)]
         public Cnc.Cnc Cnc { get { return _Cnc; } set { _Cnc = value; } }
-
-        [Category("Cnc"), DefaultValue(1)]
-        public int ChannelID { get { return _ChannelId; } set { if (value > 0 && value <= 4) _ChannelId = value; } }
 
         [Category("Softkey")]
         public SoftkeyType Type { get { return _Type; } set { _Type = value; Invalidate(); } }

@@ -2,7 +2,8 @@
 // PLC program, interpreter, axes). That engine is a device and is not rebuilt here. This in-process
 // stand-in, created by the Cnc when it initialises, only holds what the engine owns and answers
 // reads with what was written: PLC memory, H registers, named variables, the last key codes, the
-// softkey status block, the execution status, the active messages and their texts. Of the
+// softkey status block, the execution status, simulation mode and move status, the reserved
+// registers, the active messages and their texts. Of the
 // machine's PLC program
 // it plays one rule: a key code that is a screen id sets the screen-id variable.
 using System;
@@ -10,7 +11,7 @@ using System.Collections.Generic;
 
 namespace CNC_Realtime
 {
-    public class RealtimeEngine
+    public partial class RealtimeEngine
     {
         /// <summary> Variable holding the id of the screen the HMI shows </summary>
         public const string SCREEN_ID_VARIABLE = "$MN_USER_HMI_SM_SCREEN_ID";
@@ -31,6 +32,9 @@ namespace CNC_Realtime
         private readonly Dictionary<int, string> _messageTexts = new Dictionary<int, string>();
         private readonly List<int>[] _messages = new List<int>[CHANNELS + 1];
         private string _lastScript = "";
+        private readonly int[] _simulationMode = new int[CHANNELS + 1];
+        private readonly int[] _moveStatus = new int[CHANNELS + 1];
+        private readonly Dictionary<int, float> _reserved = new Dictionary<int, float>();
 
         public RealtimeEngine()
         {
@@ -134,6 +138,34 @@ namespace CNC_Realtime
         {
             lock (_lock)
                 return _executionStatus[channel];
+        }
+
+        public int SimulationMode(int channel)
+        {
+            lock (_lock)
+                return _simulationMode[channel];
+        }
+
+        public int MoveStatus(int channel)
+        {
+            lock (_lock)
+                return _moveStatus[channel];
+        }
+
+        /// <summary> A reserved register, 0 until written </summary>
+        public float ReadReserved(int number)
+        {
+            lock (_lock)
+            {
+                float value;
+                return _reserved.TryGetValue(number, out value) ? value : 0;
+            }
+        }
+
+        public void WriteReserved(int number, float value)
+        {
+            lock (_lock)
+                _reserved[number] = value;
         }
 
         /// <summary> Numbers of the messages active on a channel </summary>

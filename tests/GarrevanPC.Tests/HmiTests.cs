@@ -294,6 +294,9 @@ namespace GarrevanPC.Tests
             using (var root = new HmiRoot())
             {
                 var file = root.Data + "SOFTKEYS/LANGUAGE/ENGLISH/SoftkeysDescription.xml";
+                var keys = System.Xml.Linq.XDocument.Load(file);
+                System.Xml.Linq.Extensions.Remove(keys.Root.Elements().Where(k => (string)k.Element("_SoftkeyState_Identification") is "H0-4" or "H0-5"));
+                keys.Save(file);
                 File.WriteAllText(file, File.ReadAllText(file).Replace("</NV_Config>",
                     "<SoftkeysDescription><_SoftkeyState_Identification>H0-4</_SoftkeyState_Identification><SoftkeyType>TOGGLE</SoftkeyType>" +
                     "<MainTextPortuguese>Light</MainTextPortuguese><PressCode>20</PressCode><ReleaseCode>21</ReleaseCode><BitMemory>0</BitMemory></SoftkeysDescription>" +

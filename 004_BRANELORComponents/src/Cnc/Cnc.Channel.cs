@@ -6,7 +6,7 @@ namespace BRANELOR.Components.Cnc
     public partial class Cnc
     {
         /// <summary> An execution channel of the CNC (CH1..CH4) </summary>
-        public class Channel
+        public partial class Channel
         {
             private readonly Cnc _Cnc;
             private readonly int _Id;
@@ -75,6 +75,51 @@ namespace BRANELOR.Components.Cnc
                 status.SimMode = MODE_SIMULATION.NO_SIM;
                 status.CncMode = MODE_EXECUTION.CONTINOUS;
                 return true;
+            }
+
+            public void GetStatusExecution(ref EXECUTION_STATUS status)
+            {
+                status = (EXECUTION_STATUS)_Cnc._Engine.ExecutionStatus(_Id);
+            }
+
+            public void GetModeSimulation(ref MODE_SIMULATION mode)
+            {
+                mode = (MODE_SIMULATION)_Cnc._Engine.SimulationMode(_Id);
+            }
+
+            /// <summary> Move status bits of the channel (dry run, feed locked in G00, ...) </summary>
+            public void GetEXEMoveInfo(ref short moveStatus)
+            {
+                moveStatus = (short)_Cnc._Engine.MoveStatus(_Id);
+            }
+
+            /// <summary> True while the channel runs a program </summary>
+            public bool IsExecutionRunning
+            {
+                get { return _Cnc._Engine != null && _Cnc._Engine.ExecutionStatus(_Id) == (int)EXECUTION_STATUS.RUN; }
+            }
+
+            /// <summary> True while the channel runs a program or holds it paused </summary>
+            public bool IsExecutionRunningAndPause
+            {
+                get
+                {
+                    if (_Cnc._Engine == null) return false;
+                    var status = (EXECUTION_STATUS)_Cnc._Engine.ExecutionStatus(_Id);
+                    return status == EXECUTION_STATUS.RUN || status == EXECUTION_STATUS.PAUSE || status == EXECUTION_STATUS.HOLD;
+                }
+            }
+
+            /// <summary> Reads a reserved register of the engine </summary>
+            public void GetReservedReg(StdAdrDataType register, ref float value)
+            {
+                value = _Cnc._Engine.ReadReserved((int)register);
+            }
+
+            /// <summary> Writes a reserved register of the engine </summary>
+            public void SetReservedReg(StdAdrDataType register, ref float value)
+            {
+                _Cnc._Engine.WriteReserved((int)register, value);
             }
 
             /// <summary> Text of a message number </summary>

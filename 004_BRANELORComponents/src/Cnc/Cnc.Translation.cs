@@ -80,6 +80,15 @@ namespace BRANELOR.Components.Cnc
             return Translated(_UserScreenNames, screenId);
         }
 
+        /// <summary> Reports an error of the HMI: its system message is shown in the header (by its band) and written to the trace log </summary>
+        public void SetError(BRANELOR_ERROR_CODE code, BRANELOR_ERROR_GROUP group)
+        {
+            var type = (int)code >= (int)WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING && (int)code < (int)WarningMonitor.WarningMonitor.MESSAGE_TYPE.EMERGENCY
+                ? WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING : WarningMonitor.WarningMonitor.MESSAGE_TYPE.ERROR;
+            Misc.LogTrace("SetError " + group + " " + code);
+            warningMonitor1?.WarningMessage(GetTranslatedMessage((int)code), 3000, type);
+        }
+
         /// <summary> System message of the language (SystemMessages.xml) </summary>
         public string GetTranslatedMessage(int id)
         {

@@ -82,6 +82,35 @@ namespace BRANELOR.Components.Cnc
             VK_GOTO_EXEC_MONITOR_STEP = 312
         }
 
+        /// <summary> Errors the HMI reports (SetError); the number is the id of its text in SystemMessages.xml and its band the message type (20000s warnings) </summary>
+        public enum BRANELOR_ERROR_CODE
+        {
+            WARNING_USB_DRIVE_NOT_FOUND = 20001,
+            WARNING_CANT_GENERATE_EMPTY_PROGRAM = 20002,
+            WARNING_IMAGE_CREATED_SUCCESSFULY = 20003
+        }
+
+        /// <summary> Part of the system an error comes from </summary>
+        public enum BRANELOR_ERROR_GROUP
+        {
+            group_File_System = 0,
+            group_Net
+        }
+
+        /// <summary> Reserved (standard address) registers of the engine, by number </summary>
+        public enum StdAdrDataType
+        {
+            STDADR_SELECT_DIR_FOR_EXECUTION = 1,
+            STDADR_SELECT_PGM_FOR_EXECUTION,
+            STDADR_SELECT_AF_DIR_FOR_DESTINATION,
+            STDADR_SELECT_AF_PGM_FOR_DESTINATION,
+            STDADR_SELECT_TABLE_FOR_DESTINATION,
+            STDADR_SELECT_TABLE_TYPE_RAM_0_CSV_1,
+            STDADR_SPLIT_MOVES_TO_LINEAR_SEGMENT_LENGHT_MM,
+            STDADR_CONVERT_PGM_TO_AF_PGM_CMD,
+            STDADR_CONVERT_PGM_TO_AF_STATUS
+        }
+
         /// <summary> Network configuration of the panel (CncNetConfig.xml in the data root) </summary>
         public struct CNC_NET_FILE_CONFIG
         {

@@ -374,6 +374,12 @@ namespace BRANELOR.Components.Cnc
         [Category("Cnc Colors")] public Color ColorOfBackground { get; set; } = Color.White;
         [Category("Cnc Colors")] public Color ColorOfHeaders { get; set; } = Color.SteelBlue;
         [Category("Cnc Colors")] public Color ColorOfLineFont { get; set; } = Color.Black;
+        [Category("Cnc Colors")] public Color ColorOfDescriptionHeader { get; set; } = Color.LightSteelBlue;
+        [Category("Cnc Colors")] public Color ColorOfLine { get; set; } = Color.White;
+        [Category("Cnc Colors")] public Color ColorOfLineSelected { get; set; } = Color.Orange;
+        [Category("Cnc Colors")] public Color ColorOfLineSelectedFont { get; set; } = Color.Black;
+        [Category("Cnc Colors")] public Color ColorOfScrollBar { get; set; } = Color.LightGray;
+        [Category("Cnc Colors")] public Color ColorOfScrollBarCursor { get; set; } = Color.SteelBlue;
         [Category("Cnc Colors")] public Color ColorOfMenusHeader { get; set; } = Color.SteelBlue;
         [Category("Cnc Colors")] public Color ColorOfMenusHeaderFont { get; set; } = Color.White;
         [Category("Cnc Colors")] public Color ColorOfHorizontalSoftkeys { get; set; } = Color.FromArgb(0, 75, 150);

@@ -3,7 +3,6 @@ using System.Threading;
 using BRANELOR.Components;
 using System.Net.Sockets;
 using BRANELOR.Components.General;
-using BRANELOR.Components.Interfaces;
 using BRANELOR.Components.Cnc;
 
 

@@ -75,6 +75,7 @@ namespace BRANELOR.Components
                 }
                 else
                 {
+                  if (bytesRec > 0) Misc.LogIoServer("Invalid JSON, connection closed : " + data);
                   data = "";
                   break;
                 }

@@ -33,10 +33,10 @@ namespace BRANELOR.Components
                 byte[] buffer = new byte[255];
 
                 // Read the incoming message
-                pipeServer.Read(buffer, 0, 255);
+                int count = pipeServer.Read(buffer, 0, 255);
 
                 // Convert byte buffer to string
-                string sMsg = Encoding.UTF8.GetString(buffer, 0, buffer.Length);
+                string sMsg = Encoding.UTF8.GetString(buffer, 0, count);
                 // Pass message back to calling form
 
                 this.PipeMessage(sMsg);

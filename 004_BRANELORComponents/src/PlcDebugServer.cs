@@ -4,7 +4,6 @@ using BRANELOR.Components;
 using BRANELOR.Components.Cnc;
 using System.Net.Sockets;
 using BRANELOR.Components.General;
-using BRANELOR.Components.Cnc.Tables;
 
 namespace BRANELOR.Components
 {

@@ -24,6 +24,7 @@ namespace BRANELOR.Components
         public PlcDebugSocketServer(Cnc.Cnc cnc)
         {
             _cnc = cnc;
+            _PE_PlcMemStatus.Initialize();
         }
         public void StartListening(int port)
         {
@@ -116,6 +117,7 @@ namespace BRANELOR.Components
                                 }
                                 else
                                 {
+                                    if (bytesRec > 0) General.Misc.LogPlcDebugServer("Invalid JSON, connection closed : " + data);
                                     data = "";
                                     break;
                                 }

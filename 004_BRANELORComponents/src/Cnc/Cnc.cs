@@ -155,6 +155,7 @@ namespace BRANELOR.Components.Cnc
             tmUpdate = new Timer { Interval = Math.Max(1, _UpdateTime) };
             tmUpdate.Tick += tmUpdate_Tick;
             tmUpdate.Start();
+            StartServers();
 
             try
             {
@@ -173,6 +174,7 @@ namespace BRANELOR.Components.Cnc
             _IsDeinitializing = true;
             CncDeinitializing?.Invoke(this, EventArgs.Empty);
             tmUpdate?.Stop();
+            StopServers();
             _IsInitialized = false;
             CncDeinitialized?.Invoke(this, EventArgs.Empty);
         }

@@ -58,7 +58,7 @@ namespace BRANELOR.Components.Cnc
             else
             {
                 Misc.LogTrace("imageTarget was null, image won't be created");
-                _cnc.SetError(Cnc.BRANELOR_ERROR_CODE.WARNING_IMAGE_CREATED_SUCCESSFULY, Cnc.BRANELOR_ERROR_GROUP.group_Net);
+                _cnc.SetError(Cnc.BRANELOR_ERROR_CODE.WARNING_USB_DRIVE_NOT_FOUND, Cnc.BRANELOR_ERROR_GROUP.group_Net);
             }
             
         }

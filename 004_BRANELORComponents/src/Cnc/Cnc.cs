@@ -180,6 +180,7 @@ namespace BRANELOR.Components.Cnc
         private void tmUpdate_Tick(object sender, EventArgs e)
         {
             FollowEngineScreen();
+            RunAdvancedCommand();
             CncUpdate?.Invoke(this, EventArgs.Empty);
         }
 

@@ -7,7 +7,7 @@ namespace BRANELOR.Components.DataSet
     /// Typed data set of the HMI's configuration files: translated messages (Language) and softkey
     /// descriptions (SoftkeysDescription), each read and written as XML with ReadXml/WriteXml.
     /// </summary>
-    public class NV_Config : System.Data.DataSet
+    public partial class NV_Config : System.Data.DataSet
     {
         public NV_Config() : base("NV_Config")
         {

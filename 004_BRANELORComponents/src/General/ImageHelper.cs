@@ -19,5 +19,12 @@ namespace BRANELOR.Components.General
             using (image)
                 return new Bitmap(image);
         }
+
+        /// <summary> A copy of the picture file, stretched to width x height </summary>
+        public static Bitmap CreateThumbnail(string path, int width, int height)
+        {
+            using (var image = FromFileNoLock(path, false))
+                return new Bitmap(image, width, height);
+        }
     }
 }

@@ -216,19 +216,19 @@ namespace BRANELOR.Components.HelpMonitor {
 			// ENT, NO_ENT and END all close the help by hiding the parent screen.
 			switch (e.KeyCode) {
 
-				case (int)Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT:
-				case (int)Cnc.Cnc.VK_BRANELOR.KEY_NAV_NO_ENT:
-				case (int)Cnc.Cnc.VK_BRANELOR.KEY_NAV_END:
+				case (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT:
+				case (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_NO_ENT:
+				case (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_END:
 					if (this._ScnParent != null) {	
 						this._ScnParent.Hide();
 					}
 					break;
 
-                case (int)Cnc.Cnc.VK_BRANELOR.KEY_NAV_RIGHT:
+                case (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_RIGHT:
                     this.KeyRight();
                     break;
 
-                case (int)Cnc.Cnc.VK_BRANELOR.KEY_NAV_LEFT:
+                case (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_LEFT:
                     this.KeyLeft();
                     break;
 

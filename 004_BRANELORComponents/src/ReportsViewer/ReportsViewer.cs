@@ -42,6 +42,16 @@ namespace BRANELOR.Components.ReportsViewer
 			}
 		}
 
+		/// <summary>
+		/// Address of the report index served by the web server of this machine (set in the
+		/// screens file).
+		/// </summary>
+		[System.ComponentModel.Browsable(true)]
+		[System.ComponentModel.Description("Address of the report index of the web server")]
+		[System.ComponentModel.Category("Cnc")]
+		[System.ComponentModel.DefaultValue("127.0.0.1/Options/ReportIndex.html")]
+		public string ReportIndex { get; set; } = "127.0.0.1/Options/ReportIndex.html";
+
 		private void _Cnc_CncDeinitializing(object sender, EventArgs e)
 		{
 		}
@@ -55,7 +65,7 @@ namespace BRANELOR.Components.ReportsViewer
 
 			_CncInitialized = true;
 
-			webBrowser1.Navigate("127.0.0.1/Options/ReportIndex.html");
+			webBrowser1.Navigate(ReportIndex);
 		}
 
 		private void _Cnc_ReloadTranslation(object sender, EventArgs e)

@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Globalization;
 using System.IO;
+using File = System.IO.File;
+using Path = System.IO.Path;
 using System.Windows.Forms;
 using BRANELOR.Components;
 using BRANELOR.Components.Cnc;
@@ -134,6 +136,8 @@ namespace BRANELOR.Components.CncBarGraph
         private bool _Dragging;
         private float _Accumulate;
         private bool _Editing;
+        // True while a memory update runs
+        private bool _CncBusy;
 
         // Bargraph screen
         private ExecutionState.EXE_STATE_STATUSTYPE _ExeStateStatus = new ExecutionState.EXE_STATE_STATUSTYPE();
@@ -178,8 +182,8 @@ namespace BRANELOR.Components.CncBarGraph
             {
                 int idx = 0;
 
-                // The Bit format reads the whole byte at the address, not a single bit.
-                if (_BG_MemoryFormat == Cnc.MemoryFormat.Bit)
+                // The Bit and Byte formats read the whole byte at the address, not a single bit.
+                if (_BG_MemoryFormat == Cnc.MemoryFormat.Bit || _BG_MemoryFormat == Cnc.MemoryFormat.Byte)
                     value = _BG_PlcMemStatus.PlcMemoryTable[idx];
 
                 // Bytes are combined low byte first. Bytes 0x34, 0x12 give 0x1234 = 4660. The
@@ -273,7 +277,7 @@ namespace BRANELOR.Components.CncBarGraph
 
                 if (_BG_MemoryType == Cnc.MemoryType.PLC_memory)
                 {
-                    if (_BG_MemoryFormat == Cnc.MemoryFormat.Bit)
+                    if (_BG_MemoryFormat == Cnc.MemoryFormat.Bit || _BG_MemoryFormat == Cnc.MemoryFormat.Byte)
                     {
 
                         _BG_PlcMemStatus.AddressBase = _BG_MemoryAddress;

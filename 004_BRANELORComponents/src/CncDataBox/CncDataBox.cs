@@ -1135,9 +1135,8 @@ namespace BRANELOR.Components.CncDataBox
                 string value = "";
 
                 // Each limit name is tried as a variable in two ways. When found, the limit is
-                // read from memory each cycle. When not found, a numeric value set through
-                // ValueMinimum or ValueMaximum is kept, except in the failure branches shown,
-                // which reset it.
+                // read from memory each cycle. When not found, the limit is the number set through
+                // ValueMinimum or ValueMaximum, or 0 when the text is no number.
                 _foundMemoryValueMinimum = false;
                 if (!_DB_Cnc.GetCncVariable(ref _DB_MemoryAddressMinValue, ref _DB_MemoryTypeMinValue,
                     ref _DB_MemoryFormatMinValue, _ValueMinimum))
@@ -1149,7 +1148,7 @@ namespace BRANELOR.Components.CncDataBox
                     }
                     else
                     {
-                        _DB_ValueMinimum = 0;
+                        float.TryParse(_ValueMinimum, NumberStyles.Any, CultureInfo.CreateSpecificCulture("en-US"), out _DB_ValueMinimum);
                     }
                 }
                 else
@@ -1168,8 +1167,7 @@ namespace BRANELOR.Components.CncDataBox
                     }
                     else
                     {
-                        _DB_ValueMinimum = 0;
-                        _DB_ValueMaximum = 0;
+                        float.TryParse(_ValueMaximum, NumberStyles.Any, CultureInfo.CreateSpecificCulture("en-US"), out _DB_ValueMaximum);
                     }
 
                 }

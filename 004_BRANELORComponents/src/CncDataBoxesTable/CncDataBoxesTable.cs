@@ -192,13 +192,14 @@ namespace BRANELOR.Components.CncDataBoxesTable {
         void UpdateFonts() {
             foreach (Control c in this.Controls) {
                 if (c is CncDataBox.CncDataBox) {
-                    (c as CncDataBox.CncDataBox).Font = this.Font;
                     // The border setting is applied here with the font because both affect the box
-                    // height read below.
+                    // height read below; the font comes last, as Mono sets a box's height again
+                    // only when its font changes.
                     if (_DBT_HasBorder)
                         (c as CncDataBox.CncDataBox).BorderStyle = BorderStyle.FixedSingle;
                     else
                         (c as CncDataBox.CncDataBox).BorderStyle = BorderStyle.None;
+                    (c as CncDataBox.CncDataBox).Font = this.Font;
                 }
             }
 

@@ -3,17 +3,15 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using estilo;
 using BRANELOR.Components.Cnc;
-using BRANELOR.Components.Events;
 using BRANELOR.Components.General;
-using BRANELOR.Components.Mill;
 using BRANELOR.Components.PlcMemoryMonitor;
 using BRANELOR.Components.Screen;
-using BRANELOR.Components.Commons;
 using BRANELOR.Components;
 using BRANELOR.Components.CEPortability;
 using System.IO;
+using File = System.IO.File;
+using Path = System.IO.Path;
 
 namespace BRANELOR.Components.CncLed
 {
@@ -79,7 +77,7 @@ namespace BRANELOR.Components.CncLed
         private String _TextId = "";
         private String _DescriptionText = "";
         private String _TextContent = "";
-        private Cnc.Cnc.MemoryType _LED_MemoryType = Cnc.Cnc.MemoryType.PLC_memory;
+        private Components.Cnc.Cnc.MemoryType _LED_MemoryType = Components.Cnc.Cnc.MemoryType.PLC_memory;
         private int _LED_MemoryAddress = 0;
         private int _LED_MemoryBit = 0;
         /// <summary>
@@ -432,14 +430,14 @@ namespace BRANELOR.Components.CncLed
             _LED_PlcMemStatus.AddressBase = _LED_MemoryAddress;
             _LED_PlcMemStatus.TableSize = 4;
             // Only PLC and H memory are read. Any other MemoryType leaves _LED_Value as it is.
-            if (_LED_MemoryType == Cnc.Cnc.MemoryType.PLC_memory)
+            if (_LED_MemoryType == Components.Cnc.Cnc.MemoryType.PLC_memory)
             {
                 // Both actions only repaint. The new bit state reaches _LED_Value through the ref
                 // argument, so the lamp panel is invalidated on either transition.
                 _Cnc.CheckPlcBit(() => { UpdateValue(); }, () => { UpdateValue(); }, ref _LED_PlcMemStatus, ref _LED_Value, _LED_MemoryAddress, _BitValue);
                 return;
             }
-            if (_LED_MemoryType == Cnc.Cnc.MemoryType.H_memory)
+            if (_LED_MemoryType == Components.Cnc.Cnc.MemoryType.H_memory)
             {
                 _Cnc.CheckRegHBit(() => { UpdateValue(); }, () => { UpdateValue(); }, ref _LED_PlcMemStatus, ref _LED_Value, _LED_MemoryAddress, _BitValue);
                 return;
@@ -470,11 +468,11 @@ namespace BRANELOR.Components.CncLed
             }
             _LED_PlcMemStatus.AddressBase = _LED_MemoryAddress;
             _LED_PlcMemStatus.TableSize = 4;
-            if (_LED_MemoryType == Cnc.Cnc.MemoryType.PLC_memory)
+            if (_LED_MemoryType == Components.Cnc.Cnc.MemoryType.PLC_memory)
             {
                 _Cnc.CheckPlcBit(() => { UpdateValue(); }, () => { UpdateValue(); }, ref _LED_PlcMemStatus, ref _LED_Value, _LED_MemoryAddress, _BitValue);
             }
-            else if (_LED_MemoryType == Cnc.Cnc.MemoryType.H_memory)
+            else if (_LED_MemoryType == Components.Cnc.Cnc.MemoryType.H_memory)
             {
                 _Cnc.CheckRegHBit(() => { UpdateValue(); }, () => { UpdateValue(); }, ref _LED_PlcMemStatus, ref _LED_Value, _LED_MemoryAddress, _BitValue);
             }
@@ -548,11 +546,11 @@ namespace BRANELOR.Components.CncLed
             {
                 if (_LED_MemoryAddressName.StartsWith("#"))
                 {
-                    _LED_MemoryType = Cnc.Cnc.MemoryType.H_memory;
+                    _LED_MemoryType = Components.Cnc.Cnc.MemoryType.H_memory;
                 }
                 else
                 {
-                    _LED_MemoryType = Cnc.Cnc.MemoryType.PLC_memory;
+                    _LED_MemoryType = Components.Cnc.Cnc.MemoryType.PLC_memory;
                 }
                 string tmp = _LED_MemoryAddressName.Substring(1);
                 float value = 0;

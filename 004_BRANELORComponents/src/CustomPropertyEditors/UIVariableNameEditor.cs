@@ -16,4 +16,9 @@ namespace BRANELOR.Components.CustomPropertyEditors
     public class UITextsListEditor : UITypeEditor
     {
     }
+
+    /// <summary> Designer editor of a property holding a picture file name </summary>
+    public class UISelectFolderNameEditor : UITypeEditor
+    {
+    }
 }

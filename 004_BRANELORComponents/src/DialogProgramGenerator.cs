@@ -273,7 +273,7 @@ namespace BRANELOR.Components
                 fatherFileName += fatherFileContent + Environment.NewLine;
                 fatherFileName += ":" + Environment.NewLine;
 
-                string path = (ExeChannelCurrent.DirectoryPathRoot + PGM_FOLDER).ToLower() + "sub.dir\\".ToLower();
+                string path = ExeChannelCurrent.DirectoryPathRoot + PGM_FOLDER + "sub.dir\\";
 
 
                 // Overwrites any earlier sub.dir\1 each time a program is generated.
@@ -643,6 +643,19 @@ namespace BRANELOR.Components
         public Font FontOfMenusHeader = new Font("Microsoft Sans Serif", 14F, FontStyle.Bold);
         private string _MessageConfirmPgmReplacement = "Replace Program";
         private string _MessageProgramExists = "The program {0} already exists. Would you like to replace it?";
+
+        /// <summary>
+        /// Values of the conversion status register: errors below 0, progress 1 and 2, done 3
+        /// </summary>
+        public enum cStatusConvert
+        {
+            TIMEOUT = -3,
+            MEMORY = -2,
+            BASE_PROGRAMS_NOT_FOUND = -1,
+            TRANSLATING_COMMAND = 1,
+            GENERATING_FILES = 2,
+            CONVERT_COMPLETED = 3
+        }
 
         public string FileToConvert = "";
         public string Message01TimeOut = "Program Conversion - Time out";

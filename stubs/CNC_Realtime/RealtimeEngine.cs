@@ -158,14 +158,17 @@ namespace CNC_Realtime
             lock (_lock)
             {
                 float value;
-                return _reserved.TryGetValue(number, out value) ? value : 0;
+                return StepConversion(number, _reserved.TryGetValue(number, out value) ? value : 0);
             }
         }
 
         public void WriteReserved(int number, float value)
         {
             lock (_lock)
+            {
                 _reserved[number] = value;
+                ConversionCommand(number, value);
+            }
         }
 
         /// <summary> Numbers of the messages active on a channel </summary>

@@ -253,6 +253,7 @@ namespace BRANELOR.Components.Cnc
             }
             if (key >= Keys.D0 && key <= Keys.D9) return '0' + (key - Keys.D0);
             if (key >= Keys.NumPad0 && key <= Keys.NumPad9) return '0' + (key - Keys.NumPad0);
+            if (key >= Keys.F1 && key <= Keys.F12) return CncKeyPressEventArgs.BRANELOR_KEY_F1 + (key - Keys.F1);
             return 0;
         }
 

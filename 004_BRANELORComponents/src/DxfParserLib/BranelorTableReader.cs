@@ -27,11 +27,11 @@ namespace DxfParserLib
 			// with reversed byte order and are flipped before conversion.
 			if (array[3] == 49)
 			{
-				array2 = (from b in array2.Reverse<byte>()
+				array2 = (from b in Enumerable.Reverse(array2)
 				select b).ToArray<byte>();
-				array3 = (from b in array3.Reverse<byte>()
+				array3 = (from b in Enumerable.Reverse(array3)
 				select b).ToArray<byte>();
-				array4 = (from b in array4.Reverse<byte>()
+				array4 = (from b in Enumerable.Reverse(array4)
 				select b).ToArray<byte>();
 			}
 			branelorTable.Header.ID = BitConverter.ToInt32(array2, 0);
@@ -53,7 +53,7 @@ namespace DxfParserLib
 					fileStream.Read(array5, 0, 4);
 					if (array[3] == 49)
 					{
-						array5 = (from b in array5.Reverse<byte>()
+						array5 = (from b in Enumerable.Reverse(array5)
 						select b).ToArray<byte>();
 					}
 					branelorTable.Data[i, j] = BitConverter.ToSingle(array5, 0);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading;
 using DxfParserLib;
 using System.Drawing;
+using Point = System.Drawing.Point;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,15 +13,12 @@ using DxfParserLib.DxfEntities;
 using System.Xml.Serialization;
 using BRANELOR.Components.CncPanelEx;
 using BRANELOR.Components.Cnc;
-using BRANELOR.Components.ConnectionPanel;
 using BRANELOR.Components.General;
 using BRANELOR.Components.TextBoxEx;
 using BRANELOR.Components.ButtonEx;
 using BRANELOR.Components.Properties;
 using BRANELOR.Components.NumberBox;
 using BRANELOR.Components.LabelEx;
-using BRANELOR.Components.TextBoxKeyBoard;
-using BRANELOR.Components.TrackLabel;
 using BRANELOR.Components.VerticalScrollBar;
 using BRANELOR.Components.PictureBoxEx;
 using BRANELOR.Components;
@@ -1196,7 +1194,7 @@ namespace BRANELOR.Components.DxfViewer
                         if (!Directory.Exists(imagedir))
                             Directory.CreateDirectory(imagedir);
 
-                        imageBitmap.Save(imagepath, ImageFormat.Png);
+                        using (var png = File.Create(imagepath)) imageBitmap.Save(png, ImageFormat.Png);
 
                         Misc.InvokeWithLog(this, delegate() {
                             pbPreview.Image = imageBitmap;

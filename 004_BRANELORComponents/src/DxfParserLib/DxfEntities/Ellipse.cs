@@ -563,7 +563,7 @@ namespace DxfParserLib.DxfEntities
 			// first calculate the relative percentage position of the point entity in the viewport
 			var xp = (point.X - viewportBoundaries.XMin) / (viewportBoundaries.XMax - viewportBoundaries.XMin);
 			// Y grows upward in the drawing but downward in the bitmap, and no flip is applied
-			// here, so the preview is vertically mirrored.
+			// here; DxfBitmapGenerator flips the finished preview.
 			var yp = (point.Y - viewportBoundaries.YMin) / (viewportBoundaries.YMax - viewportBoundaries.YMin);
 
 			// Truncation toward zero, not rounding; points outside the viewport give coordinates

@@ -151,6 +151,7 @@ namespace BRANELOR.Components.Cnc
             OnReloadTranslation(EventArgs.Empty);
             CncForm.IsResumedLayout = true;
             AppResumeLayoutComplete?.Invoke(this, EventArgs.Empty);
+            StartMaintenancePlans();
 
             tmUpdate = new Timer { Interval = Math.Max(1, _UpdateTime) };
             tmUpdate.Tick += tmUpdate_Tick;
@@ -293,9 +294,43 @@ namespace BRANELOR.Components.Cnc
 
         #region Confirmation box
 
-        /// <summary> True while the shared confirmation box is open </summary>
+        /// <summary> Pop-up screen holding the shared CncConfirmationBox (placed by the screens files) </summary>
+        public const int CONFIRMATION_BOX_SCREEN_ID = 326;
+
+        private bool _ConfirmationBox;
+        private bool _ConfirmationBoxOk;
+        private bool _ConfirmationBoxCancel;
+
+        [Category("Cnc Events")] public event EventHandler CncConfirmationBoxOk;
+        [Category("Cnc Events")] public event EventHandler CncConfirmationBoxCancel;
+
+        /// <summary>
+        /// True while the shared confirmation box is open. Setting it (from any thread) shows the
+        /// box's pop-up screen, which then loads ConfirmationBoxMessageHeader/Content
+        /// (CncConfirmationBoxLoadTexts); the box clears it when answered.
+        /// </summary>
         [Browsable(false)]
-        public bool ConfirmationBox { get; set; }
+        public bool ConfirmationBox
+        {
+            get { return _ConfirmationBox; }
+            set
+            {
+                bool open = value && !_ConfirmationBox;
+                _ConfirmationBox = value;
+                if (open && _IsInitialized)
+                {
+                    _ConfirmationBoxOk = _ConfirmationBoxCancel = false;
+                    BeginInvoke(new Action(ShowConfirmationBox));
+                }
+            }
+        }
+
+        private void ShowConfirmationBox()
+        {
+            if (!_ConfirmationBox) return;
+            SelectedScreenID = CONFIRMATION_BOX_SCREEN_ID;
+            CncConfirmationBoxLoadTexts?.Invoke(this, EventArgs.Empty);
+        }
 
         [Browsable(false)]
         public string ConfirmationBoxMessageHeader { get; set; } = "";
@@ -303,13 +338,25 @@ namespace BRANELOR.Components.Cnc
         [Browsable(false)]
         public string ConfirmationBoxMessageContent { get; set; } = "";
 
-        /// <summary> Set by the confirmation box's OK </summary>
+        /// <summary> Name of the component that opened the box; it alone acts on the answer </summary>
         [Browsable(false)]
-        public bool ConfirmationBoxOk { get; set; }
+        public string ConfirmationBoxComponentNameFrom { get; set; } = "";
 
-        /// <summary> Set by the confirmation box's Cancel </summary>
+        /// <summary> Set by the confirmation box's OK: raises CncConfirmationBoxOk </summary>
         [Browsable(false)]
-        public bool ConfirmationBoxCancel { get; set; }
+        public bool ConfirmationBoxOk
+        {
+            get { return _ConfirmationBoxOk; }
+            set { _ConfirmationBoxOk = value; if (value) CncConfirmationBoxOk?.Invoke(this, EventArgs.Empty); }
+        }
+
+        /// <summary> Set by the confirmation box's Cancel (or when its screen is left): raises CncConfirmationBoxCancel </summary>
+        [Browsable(false)]
+        public bool ConfirmationBoxCancel
+        {
+            get { return _ConfirmationBoxCancel; }
+            set { _ConfirmationBoxCancel = value; if (value) CncConfirmationBoxCancel?.Invoke(this, EventArgs.Empty); }
+        }
 
         #endregion
 

@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace BRANELOR.Components.CncMaintenancePlan
 {
-    public class CncMaintenancePlan : CncUserControl
+    public partial class CncMaintenancePlan : CncUserControl
     {
         /// <summary>
         /// Copies the shared CNC fonts into the control and applies them to every header, status
@@ -529,7 +529,7 @@ namespace BRANELOR.Components.CncMaintenancePlan
                 }
                 Color pSelectedBackColor = _MP_ProgramLineSelectedBackColor;
                 Color pSelectedForeColor = _MP_ProgramLineSelectedForeColor;
-                CncTechnology.ExecutionStates exeStatus = _MP_ExeStatus;
+                Cnc.Cnc.EXECUTION_STATUS exeStatus = _MP_ExeStatus;
 
                 // With no lines, the selected colours are set to the normal row colours, so no row
                 // appears highlighted.

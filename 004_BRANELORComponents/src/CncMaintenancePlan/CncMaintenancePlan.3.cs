@@ -555,6 +555,7 @@ namespace BRANELOR.Components.CncMaintenancePlan {
             // The file is rewritten in full, not appended; an empty log leaves any existing file
             // untouched.
             if (_Log.Count > 0) {
+                Directory.CreateDirectory(_ReportsFolder);
                 StreamWriter file = new StreamWriter(_MP_LogFilePath, false, Encoding.UTF8);
                 for (int i = 0; i < _Log.Count; i++) {
                     file.WriteLine(_Log[i]);
@@ -655,38 +656,38 @@ namespace BRANELOR.Components.CncMaintenancePlan {
             // table.
             _PlcMemStatusIncrement.TableSize = 4;
             //Function to obtain data from a plc data table
-            if (MemoryType == Cnc.Cnc.MemoryType.PLC_memory) {
+            if (MemoryType == Components.Cnc.Cnc.MemoryType.PLC_memory) {
                 if (!_Cnc.GetPlcMemory(ref _PlcMemStatusIncrement)) {
                     return false;
                 }
             }
-            if (MemoryType == Cnc.Cnc.MemoryType.H_memory) {
+            if (MemoryType == Components.Cnc.Cnc.MemoryType.H_memory) {
                 if (!_Cnc.GetRegHMemory(ref _PlcMemStatusIncrement)) {
                     return false;
                 }
             }
             // A PLC_memory format other than Byte, Word, Long or Float leaves valueGot unchanged
             // but still returns true.
-            if (MemoryType == Cnc.Cnc.MemoryType.PLC_memory) {
+            if (MemoryType == Components.Cnc.Cnc.MemoryType.PLC_memory) {
                 int iOffset = 0;
-                if (MemoryFormat == Cnc.Cnc.MemoryFormat.Byte) {
+                if (MemoryFormat == Components.Cnc.Cnc.MemoryFormat.Byte) {
                     byte bvalray = _PlcMemStatusIncrement.PlcMemoryTable[iOffset];
                     valueGot = bvalray;
                 }
-                if (MemoryFormat == Cnc.Cnc.MemoryFormat.Word) {
+                if (MemoryFormat == Components.Cnc.Cnc.MemoryFormat.Word) {
                     // The word is read signed and cast to unsigned, so 0xFFFF gives 65535, not -1.
                     UInt16 valray = (UInt16)BitConverter.ToInt16(_PlcMemStatusIncrement.PlcMemoryTable, 0);
                     valueGot = valray;
                 }
-                if (MemoryFormat == Cnc.Cnc.MemoryFormat.Long) {
+                if (MemoryFormat == Components.Cnc.Cnc.MemoryFormat.Long) {
                     UInt32 valray = BitConverter.ToUInt32(_PlcMemStatusIncrement.PlcMemoryTable, 0);
                     valueGot = valray;
                 }
-                if (MemoryFormat == Cnc.Cnc.MemoryFormat.Float) {
+                if (MemoryFormat == Components.Cnc.Cnc.MemoryFormat.Float) {
                     valueGot = BitConverter.ToSingle(_PlcMemStatusIncrement.PlcMemoryTable, 0);
                 }
             }
-            if (MemoryType == Cnc.Cnc.MemoryType.H_memory) {
+            if (MemoryType == Components.Cnc.Cnc.MemoryType.H_memory) {
                 valueGot = _PlcMemStatusIncrement.RegHMemoryTable[0];
             }
             return true;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using BRANELOR.Components.Cnc;
 using BRANELOR.Components.General;
-using BRANELOR.Components.Grid;
 
 namespace BRANELOR.Components.CncMaintenancePlan
 {
@@ -45,6 +44,11 @@ namespace BRANELOR.Components.CncMaintenancePlan
 
             SupressKeyPress = false;
             SupressKeyPressOnce = false;
+
+            // The entries' own texts are loaded before the counting starts, so a confirmation
+            // raised on its first pass shows them translated.
+            _Cnc.LoadTranslationFile(ref _MaintenancePlanTextsTranslationBuffer, MAINTENANCEPLAN_TEXTS_TRANSLATED);
+            _Cnc.LoadTranslationFile(ref _MaintenancePlanTextsTranslated, MAINTENANCEPLAN_IDSTEXTS_TRANSLATED);
 
             // Passed by ref, so the configuration objects are replaced here. _MaintenanceTexts is
             // later indexed with the same index as MaintenancePlanList, so both lists must hold
@@ -111,8 +115,8 @@ namespace BRANELOR.Components.CncMaintenancePlan
                         if (_StatisticTimes.StatisticTimesList[i].TypeToMeasure == 4)
                         {
                             int iAddress1 = 0;
-                            Cnc.Cnc.MemoryType mtType1 = Cnc.Cnc.MemoryType.Standard;
-                            Cnc.Cnc.MemoryFormat mfType1 = Cnc.Cnc.MemoryFormat.Byte;
+                            Cnc.Cnc.MemoryType mtType1 = Components.Cnc.Cnc.MemoryType.Standard;
+                            Cnc.Cnc.MemoryFormat mfType1 = Components.Cnc.Cnc.MemoryFormat.Byte;
                             if (GetIncrementVar(_StatisticTimes.StatisticTimesList[i].IncrementMemory, ref iAddress1, ref mtType1, ref mfType1))
                             {
                                 _StatisticTimes.StatisticTimesList[i].IncrementMemoryAddress = iAddress1;
@@ -201,8 +205,8 @@ namespace BRANELOR.Components.CncMaintenancePlan
                         if (_Maintenance.MaintenancePlanList[i].TypeToMeasure == 4)
                         {
                             int iAddress2 = 0;
-                            Cnc.Cnc.MemoryType mtType2 = Cnc.Cnc.MemoryType.Standard;
-                            Cnc.Cnc.MemoryFormat mfType2 = Cnc.Cnc.MemoryFormat.Byte;
+                            Cnc.Cnc.MemoryType mtType2 = Components.Cnc.Cnc.MemoryType.Standard;
+                            Cnc.Cnc.MemoryFormat mfType2 = Components.Cnc.Cnc.MemoryFormat.Byte;
                             if (GetIncrementVar(_Maintenance.MaintenancePlanList[i].IncrementMemory, ref iAddress2, ref mtType2, ref mfType2))
                             {
                                 _Maintenance.MaintenancePlanList[i].IncrementMemoryAddress = iAddress2;
@@ -401,7 +405,7 @@ namespace BRANELOR.Components.CncMaintenancePlan
                                         // wear the machine.
                                         if (_ExeChannel.IsExecutionRunning &&
                                             ((_MP_SimMode == 0) ||
-                                              (_MP_SimMode == Cnc.Cnc.MODE_SIMULATION.SIMULATION_POINTS)))
+                                              (_MP_SimMode == Components.Cnc.Cnc.MODE_SIMULATION.SIMULATION_POINTS)))
                                         {
                                             // The status view is refreshed only when the active
                                             // state changes and the plan is visible, not on every
@@ -504,7 +508,7 @@ namespace BRANELOR.Components.CncMaintenancePlan
                                     _ExeChannel.GetEXEMoveInfo(ref _PE_MoveStatus);
                                     if (_ExeChannel.IsExecutionRunning &&
                                         ((_MP_SimMode == 0) ||
-                                          (_MP_SimMode == Cnc.Cnc.MODE_SIMULATION.SIMULATION_POINTS)))
+                                          (_MP_SimMode == Components.Cnc.Cnc.MODE_SIMULATION.SIMULATION_POINTS)))
                                     {
                                         if (!_StatisticTimes.StatisticTimesList[i].MeasuringActive && _ShowStatistic)
                                         {
@@ -657,9 +661,9 @@ namespace BRANELOR.Components.CncMaintenancePlan
                                 _Cnc.ConfirmationBoxComponentNameFrom = ComponentNameFromToShow;
                                 _Maintenance.MaintenancePlanList[i].TimeExceededElapsed = 0;
 
-                                // The dialog is shown on the UI thread. Its result runs the same
-                                // Ok or Cancel handlers as the shared box.
-                                Misc.InvokeWithLog(this, (EventHandler)delegate { ShowConfirmationDialog(MessageHeaderToShow, MessageContentToShow); }, true);
+                                // The Cnc shows its shared box with these texts; its OK and
+                                // Cancel come back as CncConfirmationBoxOk/Cancel.
+                                _Cnc.ConfirmationBox = true;
                             }
                         }
                     }

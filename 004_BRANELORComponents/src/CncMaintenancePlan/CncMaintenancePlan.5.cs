@@ -1,19 +1,12 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BRANELOR.Components.Usual;
-using BRANELOR.Components.Translation;
-using BRANELOR.Components.InputMethod;
 using BRANELOR.Components.NumberBox;
-using BRANELOR.Components.PanelEx;
 using BRANELOR.Components.LabelEx;
 using BRANELOR.Components.TextBoxEx;
 using BRANELOR.Components.ButtonEx;
-using BRANELOR.Components.ClockEx;
-using BRANELOR.Components.Cnc.Cnc;
-using BRANELOR.Components.BiTLog.BiTLog;
-using BRANELOR.Components.ParameterEditor.ParameterEditor;
-using BRANELOR.Components.CncFileExplorer.CncFileExplorer;
+using static BRANELOR.Components.Cnc.Cnc;
+using static BRANELOR.Components.ParameterEditor.ParameterEditor;
 
 namespace BRANELOR.Components.CncMaintenancePlan
 {

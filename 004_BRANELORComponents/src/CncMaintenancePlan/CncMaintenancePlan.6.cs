@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using System.Management;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Forms;
 using System.ComponentModel;
 
 using Newtonsoft.Json;
-using CNC.Core;
-using BRANELOR.Persistence;
-using BRANELOR.Library;
-using BRANELOR.NET.VisualControls;
 
 namespace BRANELOR.Components.CncMaintenancePlan
 {
@@ -95,6 +90,31 @@ namespace BRANELOR.Components.CncMaintenancePlan
         #endregion
 
         #endregion structs
+
+        #region enums
+
+        /// <summary>
+        /// How an entry's time is measured (TypeToMeasure): always, while a program runs, while
+        /// its PLC bit is set, by pulses of the bit, or by a memory value added on each pulse.
+        /// </summary>
+        public enum PlanTypesOfMeasure
+        {
+            NoMeasuring = 0,
+            ActiveActionOnPlc,
+            ByMemoryBit,
+            ByMemorySwitch,
+            ByStatistic
+        }
+
+        /// <summary> What an overdue entry blocks (TypeToBlock) </summary>
+        public enum PlcBlockTypes
+        {
+            ActiveAction = 0,
+            ByBit,
+            BySwitch
+        }
+
+        #endregion
 
         #region classes
 

@@ -6,9 +6,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
-using ToolExtensions;
-using BRANELOR.Class;
-using BRANELOR.Drawing;
 
 namespace BRANELOR.Components.CncMaintenancePlan
 {
@@ -113,16 +110,10 @@ namespace BRANELOR.Components.CncMaintenancePlan
         PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE _PlcMemStatusIncrement = new PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE();
         PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE _MP_PlcMemStatus = new PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE();
 
-        ExecutionMonitor.ExecutionMonitor.PGM_EXE_STATUSTYPE _MP_PgmExeStatus = new ExecutionMonitor.ExecutionMonitor.PGM_EXE_STATUSTYPE();
-
-        ProgramList.ProgramList.PROGRAM_INFOTYPE _MP_PgmSelected = new ProgramList.ProgramList.PROGRAM_INFOTYPE();
-
         /// <summary>
         /// This starts at 1, not 0, so a check for zero is false until the status is set elsewhere.
         /// </summary>
         short _PE_MoveStatus = 1;
-
-        ExecutionMonitor.ExecutionMonitor.PGM_EXE_PROPERTIESTYPE _PE_PgmExeProperties = new ExecutionMonitor.ExecutionMonitor.PGM_EXE_PROPERTIESTYPE();
 
         /// <summary>
         /// This simulation mode and the execution mode below are left at their enum default until
@@ -249,216 +240,6 @@ namespace BRANELOR.Components.CncMaintenancePlan
         /// </summary>
         TimeSpan tsAcumulated = new TimeSpan(0, 0, 0);
         TimeSpan tsAcumulatedToExceed = new TimeSpan(0, 0, 0);
-
-        #endregion
-
-        #region Controls
-
-        private System.ComponentModel.IContainer components;
-        private CncPanelEx.CncPanelEx pnHeader;
-        private ButtonEx.ButtonEx btOptions;
-        private ButtonEx.ButtonEx btResetTimes;
-        private CncPanelEx.CncPanelEx pnProgramContent;
-        private CncPanelEx.CncPanelEx pnPgmL25;
-        private LabelEx.LabelEx lbExecutedL25;
-        private LabelEx.LabelEx lbRepetitionL25;
-        private LabelEx.LabelEx lbDescriptionL25;
-        private LabelEx.LabelEx lbPgmL25;
-        private CncPanelEx.CncPanelEx pnPgmL24;
-        private LabelEx.LabelEx lbExecutedL24;
-        private LabelEx.LabelEx lbRepetitionL24;
-        private LabelEx.LabelEx lbDescriptionL24;
-        private LabelEx.LabelEx lbPgmL24;
-        private CncPanelEx.CncPanelEx pnPgmL23;
-        private LabelEx.LabelEx lbExecutedL23;
-        private LabelEx.LabelEx lbRepetitionL23;
-        private LabelEx.LabelEx lbDescriptionL23;
-        private LabelEx.LabelEx lbPgmL23;
-        private CncPanelEx.CncPanelEx pnPgmL22;
-        private LabelEx.LabelEx lbExecutedL22;
-        private LabelEx.LabelEx lbRepetitionL22;
-        private LabelEx.LabelEx lbDescriptionL22;
-        private LabelEx.LabelEx lbPgmL22;
-        private CncPanelEx.CncPanelEx pnPgmL21;
-        private LabelEx.LabelEx lbExecutedL21;
-        private LabelEx.LabelEx lbRepetitionL21;
-        private LabelEx.LabelEx lbDescriptionL21;
-        private LabelEx.LabelEx lbPgmL21;
-        private CncPanelEx.CncPanelEx pnPgmL20;
-        private LabelEx.LabelEx lbExecutedL20;
-        private LabelEx.LabelEx lbRepetitionL20;
-        private LabelEx.LabelEx lbDescriptionL20;
-        private LabelEx.LabelEx lbPgmL20;
-        private CncPanelEx.CncPanelEx pnPgmL19;
-        private LabelEx.LabelEx lbExecutedL19;
-        private LabelEx.LabelEx lbRepetitionL19;
-        private LabelEx.LabelEx lbDescriptionL19;
-        private LabelEx.LabelEx lbPgmL19;
-        private CncPanelEx.CncPanelEx pnPgmL18;
-        private LabelEx.LabelEx lbExecutedL18;
-        private LabelEx.LabelEx lbRepetitionL18;
-        private LabelEx.LabelEx lbDescriptionL18;
-        private LabelEx.LabelEx lbPgmL18;
-        private CncPanelEx.CncPanelEx pnPgmL17;
-        private LabelEx.LabelEx lbExecutedL17;
-        private LabelEx.LabelEx lbRepetitionL17;
-        private LabelEx.LabelEx lbDescriptionL17;
-        private LabelEx.LabelEx lbPgmL17;
-        private CncPanelEx.CncPanelEx pnPgmL16;
-        private LabelEx.LabelEx lbExecutedL16;
-        private LabelEx.LabelEx lbRepetitionL16;
-        private LabelEx.LabelEx lbDescriptionL16;
-        private LabelEx.LabelEx lbPgmL16;
-        private CncPanelEx.CncPanelEx pnPgmL15;
-        private LabelEx.LabelEx lbExecutedL15;
-        private LabelEx.LabelEx lbRepetitionL15;
-        private LabelEx.LabelEx lbDescriptionL15;
-        private LabelEx.LabelEx lbPgmL15;
-        private CncPanelEx.CncPanelEx pnPgmL14;
-        private LabelEx.LabelEx lbExecutedL14;
-        private LabelEx.LabelEx lbRepetitionL14;
-        private LabelEx.LabelEx lbDescriptionL14;
-        private LabelEx.LabelEx lbPgmL14;
-        private CncPanelEx.CncPanelEx pnPgmL13;
-        private LabelEx.LabelEx lbExecutedL13;
-        private LabelEx.LabelEx lbRepetitionL13;
-        private LabelEx.LabelEx lbDescriptionL13;
-        private LabelEx.LabelEx lbPgmL13;
-        private CncPanelEx.CncPanelEx pnPgmL12;
-        private LabelEx.LabelEx lbExecutedL12;
-        private LabelEx.LabelEx lbRepetitionL12;
-        private LabelEx.LabelEx lbDescriptionL12;
-        private LabelEx.LabelEx lbPgmL12;
-        private CncPanelEx.CncPanelEx pnPgmL01;
-        private LabelEx.LabelEx lbExecutedL01;
-        private LabelEx.LabelEx lbRepetitionL01;
-        private LabelEx.LabelEx lbDescriptionL01;
-        private LabelEx.LabelEx lbPgmL01;
-        private CncPanelEx.CncPanelEx pnPgmL11;
-        private LabelEx.LabelEx lbExecutedL11;
-        private LabelEx.LabelEx lbRepetitionL11;
-        private LabelEx.LabelEx lbDescriptionL11;
-        private LabelEx.LabelEx lbPgmL11;
-        private CncPanelEx.CncPanelEx pnPgmL10;
-        private LabelEx.LabelEx lbExecutedL10;
-        private LabelEx.LabelEx lbRepetitionL10;
-        private LabelEx.LabelEx lbDescriptionL10;
-        private LabelEx.LabelEx lbPgmL10;
-        private CncPanelEx.CncPanelEx pnPgmL09;
-        private LabelEx.LabelEx lbExecutedL09;
-        private LabelEx.LabelEx lbRepetitionL09;
-        private LabelEx.LabelEx lbDescriptionL09;
-        private LabelEx.LabelEx lbPgmL09;
-        private CncPanelEx.CncPanelEx pnPgmL08;
-        private LabelEx.LabelEx lbExecutedL08;
-        private LabelEx.LabelEx lbRepetitionL08;
-        private LabelEx.LabelEx lbDescriptionL08;
-        private LabelEx.LabelEx lbPgmL08;
-        private CncPanelEx.CncPanelEx pnPgmL07;
-        private LabelEx.LabelEx lbExecutedL07;
-        private LabelEx.LabelEx lbRepetitionL07;
-        private LabelEx.LabelEx lbDescriptionL07;
-        private LabelEx.LabelEx lbPgmL07;
-        private CncPanelEx.CncPanelEx pnPgmL06;
-        private LabelEx.LabelEx lbExecutedL06;
-        private LabelEx.LabelEx lbRepetitionL06;
-        private LabelEx.LabelEx lbDescriptionL06;
-        private LabelEx.LabelEx lbPgmL06;
-        private CncPanelEx.CncPanelEx pnPgmL05;
-        private LabelEx.LabelEx lbExecutedL05;
-        private LabelEx.LabelEx lbRepetitionL05;
-        private LabelEx.LabelEx lbDescriptionL05;
-        private LabelEx.LabelEx lbPgmL05;
-        private CncPanelEx.CncPanelEx pnPgmL04;
-        private LabelEx.LabelEx lbExecutedL04;
-        private LabelEx.LabelEx lbRepetitionL04;
-        private LabelEx.LabelEx lbDescriptionL04;
-        private LabelEx.LabelEx lbPgmL04;
-        private CncPanelEx.CncPanelEx pnPgmL03;
-        private LabelEx.LabelEx lbExecutedL03;
-        private LabelEx.LabelEx lbRepetitionL03;
-        private LabelEx.LabelEx lbDescriptionL03;
-        private LabelEx.LabelEx lbPgmL03;
-        private VerticalScrollBar.VerticalScrollBar vsBarProgram;
-        private CncPanelEx.CncPanelEx pnPgmL02;
-        private LabelEx.LabelEx lbExecutedL02;
-        private LabelEx.LabelEx lbRepetitionL02;
-        private LabelEx.LabelEx lbDescriptionL02;
-        private LabelEx.LabelEx lbPgmL02;
-        private CncPanelEx.CncPanelEx pnPgmHeader;
-        private LabelEx.LabelEx lbExecutionHeader;
-        private LabelEx.LabelEx lbRepetitionHeader;
-        private LabelEx.LabelEx lbDescriptionHeader;
-        private LabelEx.LabelEx lbPgmHeader;
-        private CncPanelEx.CncPanelEx pnStatus;
-        private CncPanelEx.CncPanelEx pnProgramOptions;
-        private ButtonEx.ButtonEx btConfirmMaintenance;
-        private ButtonEx.ButtonEx btOptionsProgramCancel;
-        private ButtonEx.ButtonEx btShowLog;
-        private ButtonEx.ButtonEx btShowPlan;
-        private ButtonEx.ButtonEx btShowStatistic;
-        private ButtonEx.ButtonEx btEditTime;
-        private CncPanelEx.CncPanelEx pnConfirmationBox;
-        private CncPanelEx.CncPanelEx pnConfirmationBoxHeader;
-        private LabelEx.LabelEx lbConfirmationBoxHeader;
-        private ButtonEx.ButtonEx btConfirmationBoxCancel;
-        private ButtonEx.ButtonEx btConfirmationBoxOk;
-        private LabelEx.LabelEx lbConfirmationBoxMessage;
-        private CncPanelEx.CncPanelEx pnTime;
-        private ButtonEx.ButtonEx btTimePrevious;
-        private ButtonEx.ButtonEx btTimeNext;
-        private NumberBox.NumberBox nbTimeToRepeat;
-        private CncPanelEx.CncPanelEx pnTimeHeader;
-        private LabelEx.LabelEx lbTimeHeader;
-        private ButtonEx.ButtonEx btTimeCancel;
-        private ButtonEx.ButtonEx btTimeOk;
-        private LabelEx.LabelEx lbTimeToRepeat;
-        private LabelEx.LabelEx lbTimeProgrammed;
-        private PictureBoxEx.PictureBoxEx pbPgmL25;
-        private PictureBoxEx.PictureBoxEx pbPgmL24;
-        private PictureBoxEx.PictureBoxEx pbPgmL23;
-        private PictureBoxEx.PictureBoxEx pbPgmL22;
-        private PictureBoxEx.PictureBoxEx pbPgmL21;
-        private PictureBoxEx.PictureBoxEx pbPgmL20;
-        private PictureBoxEx.PictureBoxEx pbPgmL19;
-        private PictureBoxEx.PictureBoxEx pbPgmL18;
-        private PictureBoxEx.PictureBoxEx pbPgmL17;
-        private PictureBoxEx.PictureBoxEx pbPgmL16;
-        private PictureBoxEx.PictureBoxEx pbPgmL15;
-        private PictureBoxEx.PictureBoxEx pbPgmL14;
-        private PictureBoxEx.PictureBoxEx pbPgmL13;
-        private PictureBoxEx.PictureBoxEx pbPgmL12;
-        private PictureBoxEx.PictureBoxEx pbPgmL01;
-        private PictureBoxEx.PictureBoxEx pbPgmL11;
-        private PictureBoxEx.PictureBoxEx pbPgmL10;
-        private PictureBoxEx.PictureBoxEx pbPgmL09;
-        private PictureBoxEx.PictureBoxEx pbPgmL08;
-        private PictureBoxEx.PictureBoxEx pbPgmL07;
-        private PictureBoxEx.PictureBoxEx pbPgmL06;
-        private PictureBoxEx.PictureBoxEx pbPgmL05;
-        private PictureBoxEx.PictureBoxEx pbPgmL04;
-        private PictureBoxEx.PictureBoxEx pbPgmL03;
-        private PictureBoxEx.PictureBoxEx pbPgmL02;
-        private LabelEx.LabelEx lbTimeToRepeatUnit;
-        private LabelEx.LabelEx lbTimeProgrammedUnit;
-        private NumberBox.NumberBox nbTimeProgrammed;
-        private LabelEx.LabelEx lbStatusProgramHeaderValue;
-        private LabelEx.LabelEx lbStatusName;
-        private LabelEx.LabelEx lbStatusPlcMemoryValue;
-        private LabelEx.LabelEx lbStatusBlockTypeValue;
-        private LabelEx.LabelEx lbStatusMeasureTypeValue;
-        private LabelEx.LabelEx lbStatusBatchesValue;
-        private LabelEx.LabelEx lbStatusPlcMemoryTitle;
-        private LabelEx.LabelEx lbStatusBlockTypeTitle;
-        private LabelEx.LabelEx lbStatusMeasureTypeTitle;
-        private LabelEx.LabelEx lbStatusBatchesTitle;
-        private LabelEx.LabelEx lbStatusTimeProgrammedValue;
-        private LabelEx.LabelEx lbStatusTimeProgrammedTitle;
-        private LabelEx.LabelEx lbStatusTimeToWarnValue;
-        private LabelEx.LabelEx lbStatusTimeElapsedValue;
-        private LabelEx.LabelEx lbStatusTimeElapsedTitle;
-        private LabelEx.LabelEx lbStatusTimeToWarnTitle;
-        private LabelEx.LabelEx lbStatusMeasuring;
 
         #endregion
 

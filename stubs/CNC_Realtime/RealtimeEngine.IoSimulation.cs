@@ -33,6 +33,7 @@ namespace CNC_Realtime
         {
             lock (_lock)
             {
+                SampleLogicAnalyzer();
                 Copy(digital, _plc, IO_DIGITAL_INPUTS, IO_GROUPS);
                 Copy(analog, _plc, IO_ANALOG_INPUTS, IO_WORDS * 2);
                 Copy(temperature, _plc, IO_TEMPERATURE_INPUTS, IO_WORDS * 2);

@@ -58,7 +58,10 @@ namespace CNC_Realtime
         public void WritePlc(int address, byte[] data, int count)
         {
             lock (_lock)
+            {
+                SampleLogicAnalyzer();
                 Array.Copy(data, 0, _plc, address, count);
+            }
         }
 
         public float[] ReadH(int address, int count)

@@ -258,14 +258,14 @@ namespace BRANELOR.Components.LogicAnalizer
 
             switch (vk)
             {
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_RIGHT:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_RIGHT:
                     SelectRightObject();
                     break;
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_LEFT:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_LEFT:
                     SelectLeftObject();
                     break;
-                case Cnc.Cnc.VK_BRANELOR.KEY_NUM_PLUS:
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGUP:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NUM_PLUS:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGUP:
                     if (_currentItemSeletected == SELECTED_ITEM.RATE_TRACK)
                     {
                         // The track bar is stepped by hand within its range. Its own ValueChanged
@@ -285,8 +285,8 @@ namespace BRANELOR.Components.LogicAnalizer
                         }
                     }
                     break;
-                case Cnc.Cnc.VK_BRANELOR.KEY_NUM_MINUS:
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGDN:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NUM_MINUS:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGDN:
                     if (_currentItemSeletected == SELECTED_ITEM.RATE_TRACK)
                     {
                         if (trackSamplingRate.Value > trackSamplingRate.Minimum)
@@ -304,7 +304,7 @@ namespace BRANELOR.Components.LogicAnalizer
                         }
                     }
                     break;
-                case Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT:
+                case Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT:
                     // Enter only acts on the memory box and the three buttons. On other items it
                     // does nothing.
                     EnterSelectedObject();

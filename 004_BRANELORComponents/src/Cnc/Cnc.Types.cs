@@ -15,7 +15,9 @@ namespace BRANELOR.Components.Cnc
             USER6,
             USER7,
             USER8,
-            OPERATOR
+            OPERATOR,
+            /// <summary> Level a component holds before the Cnc tells it the user </summary>
+            MODE_USER_SETUP
         }
 
         public enum MODE_SIMULATION

@@ -233,7 +233,7 @@ namespace BRANELOR.Components.Cnc
 
         #region Keys
 
-        /// <summary> CNC key code of a key typed on the form, 0 when it has none </summary>
+        /// <summary> CNC key code of a key typed on the form (the menu key is the options key; Delete and F1-F12 keep their key codes), 0 when it has none </summary>
         private static int CncKeyCode(Keys key)
         {
             switch (key)
@@ -253,6 +253,8 @@ namespace BRANELOR.Components.Cnc
             }
             if (key >= Keys.D0 && key <= Keys.D9) return '0' + (key - Keys.D0);
             if (key >= Keys.NumPad0 && key <= Keys.NumPad9) return '0' + (key - Keys.NumPad0);
+            if (key == Keys.Apps) return (int)VK_BRANELOR.KEY_NAV_MOD;
+            if (key == Keys.Delete || (key >= Keys.F1 && key <= Keys.F12)) return (int)key;
             return 0;
         }
 

@@ -10,16 +10,12 @@ namespace BRANELOR.Components.CncProgramListCustom
     using BRANELOR.Components;
     using BRANELOR.Components.General;
     using BRANELOR.Components.Cnc;
-    using BRANELOR.Components.CncCNCState;
     using BRANELOR.Components.CncPanelEx;
-    using BRANELOR.Components.BitWiseSwitch;
-    using BRANELOR.Components.CncButton;
     using BRANELOR.Components.NumberBox;
     using BRANELOR.Components.ParameterEditor;
     using BRANELOR.Components.PictureBoxEx;
-    using BRANELOR.Components.VerticalSlider;
 
-    public class CncProgramListCustom : CncUserControl
+    public partial class CncProgramListCustom : CncUserControl
     {
         #region Events
 

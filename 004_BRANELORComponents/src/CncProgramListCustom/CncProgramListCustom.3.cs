@@ -11,13 +11,8 @@ using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Management;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Net.NetworkInformation;
 using System.Linq;
-using BRANELOR.Components.NumPad;
-using BRANELOR.Components.TouchPad;
-using BRANELOR.Components.RadioButtonEx;
-using BRANELOR.Components.ReferenceSelectionManager;
 using BRANELOR.Components;
 #endregion
 
@@ -513,17 +508,17 @@ namespace BRANELOR.Components.CncProgramListCustom
             {
                 return;
             }
-            // Root and special folder paths are built once, lower-cased, from the channel's root
-            // directory the first time the list updates.
+            // Root and special folder paths are built once, in the casing of the channel's root
+            // directory, the first time the list updates.
             if (_rootFolder == null || _rootFolder.Length == 0)
             {
-                RootFolder = _rootFolder = (_ExeChannel.DirectoryPathRoot + "PROGRAMS\\").ToLower();
+                RootFolder = _rootFolder = _ExeChannel.DirectoryPathRoot + "PROGRAMS\\";
                 _CurrentFolder = _rootFolder;
                 lbDir.Text = _MessagePgmFolderName.ToUpper();
-                _subFolder = (_rootFolder + "SUB.DIR\\").ToLower();
-                _cycFolder = (_rootFolder + "CYC.DIR\\").ToLower();
-                _extFolder = (_rootFolder + "EXT.DIR\\").ToLower();
-                _shapeFolder = (_rootFolder + "SHAPE.DIR\\").ToLower();
+                _subFolder = _rootFolder + "sub.dir\\";
+                _cycFolder = _rootFolder + "cyc.dir\\";
+                _extFolder = _rootFolder + "ext.dir\\";
+                _shapeFolder = _rootFolder + "shape.dir\\";
             }
 
             if (Directory.Exists(_CurrentFolder))
@@ -828,14 +823,14 @@ namespace BRANELOR.Components.CncProgramListCustom
         /// <param name="Folder">Full program folder</param>
         void SetSelectedDir(string Folder)
         {
-            // Folder must end with a backslash, so the element before last is the folder name;
+            // The last element is the folder name, whichever separators the path holds;
             // e.g. "...\\programs\\sub.dir\\" gives "sub.dir".
             Folder = Folder.ToLower();
 
-            string[] dirElements = Folder.Split('\\');
+            string[] dirElements = Folder.Split(new[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries);
             // Splitting on '.' keeps only the part before the dot, so "sub.dir" is matched as
             // "sub".
-            string[] dirElements2 = dirElements[dirElements.Length - 2].Split('.');
+            string[] dirElements2 = dirElements[dirElements.Length - 1].Split('.');
 
             _PLC_SelectedProgramDir = ProgramList.ProgramList.PROGRAM_DIRECTORY.PGM;
 

@@ -1127,6 +1127,12 @@ namespace BRANELOR.Components.CncProgramListCustom
 
         #region User Control Properties
 
+        /// <summary> Set by the screens file: shown folder, H registers of the selected program's number and folder code, script run on a selection </summary>
+        public FolderType FolderToShow { get { return _PLC_FolderToShow; } set { _PLC_FolderToShow = value; } }
+        public string ProgramSelectedVariable { get { return _PLC_ProgramSelectedVariable; } set { _PLC_ProgramSelectedVariable = value; } }
+        public string ProgramSelectedFolderVariable { get { return _PLC_ProgramSelectedFolderVariable; } set { _PLC_ProgramSelectedFolderVariable = value; } }
+        public string RunScriptOnSelected { get { return _PLC_RunScriptOnSelected; } set { _PLC_RunScriptOnSelected = value; } }
+
         [Browsable(true), DefaultValue(0), Category("Appearance"), Description("Program Editor BackColor")]
         public Color BackColor
         {

@@ -1,4 +1,3 @@
-using BRANELOR.Data.ProgramManager;
 using System;
 using System.Drawing;
 using System.IO;
@@ -13,6 +12,14 @@ namespace BRANELOR.Components.CncProgramListCustom
         /// The new keyword hides an inherited member named SendMessage.
         /// </summary>
         public new delegate void SendMessage(object sender, EventArgs e);
+
+        /// <summary> Raised when the highlighted program changes (its line text changes) </summary>
+        public event SendMessage SelectedLineChanged;
+
+        protected virtual void OnSelectedLineChanged(EventArgs e)
+        {
+            SelectedLineChanged?.Invoke(this, e);
+        }
         #endregion
 
         #region ENUM
@@ -21,6 +28,42 @@ namespace BRANELOR.Components.CncProgramListCustom
             Program,
             Sub,
             Cyc
+        }
+
+        /// <summary> Codes of the keys the list reacts to, as the Cnc passes them in KeyPressed (the same codes as ProgramListLean's) </summary>
+        private enum EnumKeyState
+        {
+            Ok = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT,
+            Cancel = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_NO_ENT,
+            Up = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_UP,
+            Down = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_DOWN,
+            PageUp = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGUP,
+            PageDown = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGDN,
+            Num0 = '0',
+            Num1 = '1',
+            Num2 = '2',
+            Num3 = '3',
+            Num4 = '4',
+            Num5 = '5',
+            Num6 = '6',
+            Num9 = '9',
+            Delete = (int)Keys.Delete,
+            PGM = (int)Keys.F2,
+            SD = (int)Keys.F6,
+            USB = (int)Keys.F7
+        }
+
+        /// <summary> State of the explorer's input box (_ExplorerState) </summary>
+        private enum EXPLORER_STATUS
+        {
+            IDLE = 0,
+            ADD_ENTRY = 1
+        }
+
+        /// <summary> Actions of the confirmation box (_ConfirmationBox) named in the code; the others are numbered in place </summary>
+        private enum EXPLORER_ACTION
+        {
+            DELETEPGM = 5
         }
         #endregion 
 

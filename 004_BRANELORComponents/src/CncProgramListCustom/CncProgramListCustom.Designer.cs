@@ -1,6 +1,6 @@
 namespace BRANELOR.Components.CncProgramListCustom 
 {
-	public partial class CncProgramListCustom: BRANELOR.Components.CncUserControl.CncUserControl
+	public partial class CncProgramListCustom: CncUserControl
 	{
 		#region Windows Component Code
 

@@ -2,7 +2,6 @@
 
 using BRANELOR.Components.ButtonEx;
 using BRANELOR.Components.CncPanelEx;
-using BRANELOR.Components.CNC;
 using BRANELOR.Components.General;
 using BRANELOR.Components.LabelEx;
 using BRANELOR.Components.NumberBox;

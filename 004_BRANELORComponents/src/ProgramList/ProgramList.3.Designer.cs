@@ -1,15 +1,3 @@
-using BRANELOR.Communication;
-using BRANELOR.Communication.Models;
-using BRANELOR.Controls;
-using BRANELOR.Controls.DirectoryTreeViewComponent;
-using BRANELOR.Controls.ModifierPadComponent;
-using BRANELOR.Core;
-using BRANELOR.Core.Enums;
-using BRANELOR.Core.Helpers;
-using BRANELOR.Core.Objects;
-using BRANELOR.ErrorManagement;
-using BRANELOR.MVC.View;
-using BRANELOR.MVC.WindowsMessages;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

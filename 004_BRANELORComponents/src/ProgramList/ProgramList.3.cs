@@ -7,12 +7,9 @@ using System.Globalization;
 
 using BRANELOR;
 using BRANELOR.Components.ParameterEditor;
-using BRANELOR.Components.CncInputBoxEx;
-using BRANELOR.Components.CncButtonEx;
 using BRANELOR.Components.PictureBoxEx;
 using BRANELOR.Components.General;
 using BRANELOR.Components.CncPanelEx;
-using BRANELOR.Components.Localization;
 
 namespace BRANELOR.Components.ProgramList
 {
@@ -610,10 +607,12 @@ namespace BRANELOR.Components.ProgramList
 		
 		private void UpdateRootFolder ()
 		{
-			// The root is worked out once and lower-cased. Every later path comparison, such as
-			// StartsWith and CompareArrays, relies on this same casing.
+			// The root is worked out once, in the casing of the channel's root, and the folders
+			// are listed from it. Every later path comparison, such as StartsWith and
+			// CompareArrays, relies on this same casing (lower-casing it would name another folder
+			// on a case-sensitive file system).
 			if (string.IsNullOrEmpty (_RootFolder)) {
-				_RootFolder = (_ExeChannel.DirectoryPathRoot + PROGRAMS_FOLDER).ToLower ();
+				_RootFolder = _ExeChannel.DirectoryPathRoot + PROGRAMS_FOLDER;
 				_CurrentFolder = _RootFolder;
 				
 				_subFolder = _RootFolder + "SUB.DIR\\".ToLower ();

@@ -9,17 +9,13 @@ using System.Globalization;
 using System.Xml.XPath;
 using System.Linq;
 
-using ROUTER_API;
 using BRANELOR.Components;
-using BRANELOR.Components.ComponentModel;
 using BRANELOR.Components.CncPanelEx;
 using BRANELOR.Components.General;
 using BRANELOR.Components.PictureBoxEx;
 
 using Newtonsoft.Json;
-using CncConfigurator;
 
-using PF = BRANELOR.Components.General.PlatformSelector;
 
 namespace BRANELOR.Components.ProgramList
 {
@@ -255,11 +251,10 @@ namespace BRANELOR.Components.ProgramList
             // Matching below is case-insensitive because the whole path is lowercased first.
             Folder = Folder.ToLower();
 
-            string[] dirs = Folder.Split('\\');
-            // The path is expected to end with a backslash, so the second-to-last segment is the
-            // folder's own name. For example, "c:\cnc\sub.dir\" splits into [..., "sub.dir", ""],
-            // giving "sub.dir" and then "sub" after the split on '.'.
-            string[] name = dirs[dirs.Length - 2].Split('.');
+            string[] dirs = Folder.Split(new[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries);
+            // The last segment is the folder's own name, whichever separators the path holds. For
+            // example, "c:\cnc\sub.dir\" gives "sub.dir" and then "sub" after the split on '.'.
+            string[] name = dirs[dirs.Length - 1].Split('.');
 
             // PGM is the default for any folder name that is not recognised and for any type other
             // than folder, usb or sd.

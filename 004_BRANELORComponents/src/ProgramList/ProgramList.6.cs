@@ -14,21 +14,8 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
 using BRANELOR.Components.Cnc;
-using BRANELOR.Components.Program;
-using BRANELOR.Components.Program.Manual;
-using BRANELOR.Components.Program.Correction;
-using BRANELOR.Components.Drives;
-using BRANELOR.Components.PLC;
-using BRANELOR.Components.Presetter;
-using BRANELOR.Components.Toolcom;
-using BRANELOR.Components.OemFunctions;
-using BRANELOR.Components.ProgramScroll;
-using BRANELOR.Components.HaasOmmLookup;
 using BRANELOR.Components.General;
 using BRANELOR.Components;
-using BRANELOR.Components.CncSettings;
-using BRANELOR.Components.Toolcom.CCP;
-using BRANELOR.Components.Drives.Screws;
 using Microsoft.Win32;
 
 namespace BRANELOR.Components.ProgramList
@@ -802,7 +789,7 @@ namespace BRANELOR.Components.ProgramList
 
             UpdateRootFolder();                        
             // Every start begins at operator level until a user change is reported.
-            _User = Cnc.MODE_USER.OPERATOR;        
+            _User = Components.Cnc.Cnc.MODE_USER.OPERATOR;        
             // Returns whether special program loading is configured, and fills in the forced
             // program number and the PLC register address it uses.
             _SpecialProgramLoad = _Cnc.GetProgramListConfiguration(ref _ForcedProgramToSelect, ref _VarToStoreProgramNumber, ref _ForcedSelectedProgram);
@@ -1013,7 +1000,7 @@ namespace BRANELOR.Components.ProgramList
             _Cnc_ScreenUpdate();
         }
 
-        protected override void _Cnc_UserChanged(object sender, Cnc.MODE_USER newUser)
+        protected override void _Cnc_UserChanged(object sender, Cnc.Cnc.MODE_USER newUser)
         {
             // _FirstTime forces one refresh even when the reported user equals the cached one.
             if (_User != newUser || _FirstTime)

@@ -7,45 +7,6 @@ namespace BRANELOR.Components.ProgramList
 {
     public partial class ProgramList : CncUserControl
     {
-        #region Declare Variables
-        private System.ComponentModel.IContainer components;
-        // Font for Menu Header Columns
-        private System.Drawing.Font _PL_FontOfHeader;
-        // Control BackColor
-        private System.Drawing.Color _PL_BackColor;
-        // Space between objects
-        private int _PL_Space;
-        // ScrollBar width
-        private int _PL_ScrollBarWidth;
-        // ScrollView true-Explorer false-Editor
-        private bool _PL_ExplorerSelected;
-        // ScrollBar cursor color
-        private Color _PL_ScrollBarCursorColor;
-        // ScrollBar Color
-        private Color _PL_ScrollBarColor;
-        // Menu buttons back color
-        private Color _PL_MenuButtonsBackColor;
-        // Menu buttons fore color
-        private Color _PL_MenuButtonsForeColor;
-        // Menu header back color
-        private Color _PL_MenuHeaderBackColor;
-        // Explorer - Font for the files name
-        private Font _PL_ExplorerContentFont;
-        // Explorer - Row content background color
-        private Color _PL_ExplorerLineBackColor;
-        // Explorer - Row content text color
-        private Color _PL_ExplorerLineForeColor;
-        // Explorer - Row selected content background color
-        private Color _PL_ExplorerLineSelectedBackColor;
-        // Explorer - Row selected content text color
-        private Color _PL_ExplorerLineSelectedForeColor;
-        // Explorer - Description Color
-        private Color _PL_DescriptionColor;
-        // Editor/Execution monitoring view
-        private bool _PL_IsExecutionMonitor;
-        // Program List - Channel ID
-        private int _PL_ChannelId;
-        #endregion
         #region Properties
         [Category("Cnc")]
         [Description("Scroll bar color")]

@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BRANELOR.Components.General;
-using BRANELOR.Components.MenuButton;
-using BRANELOR.Components.Files;
-using NCalc;
 
 namespace BRANELOR.Components.ProgramList {
     public partial class ProgramList : CncUserControl {

@@ -1,6 +1,5 @@
 using BRANELOR.Components.Cnc;
 using BRANELOR.Components.ExecutionMonitor;
-using BRANELOR.Components.LocalizationSystem;
 using BRANELOR.Components.ParameterEditor;
 using BRANELOR.Components.PlcMemoryMonitor;
 using System;
@@ -601,7 +600,7 @@ namespace BRANELOR.Components.ProgramList
         /// <summary>
         /// The user mode starts at operator level until it is changed.
         /// </summary>
-        private Cnc.Cnc.MODE_USER _User = Cnc.Cnc.MODE_USER.OPERATOR;
+        private Cnc.Cnc.MODE_USER _User = Components.Cnc.Cnc.MODE_USER.OPERATOR;
         private int _VarToStoreProgramNumber;
         private int _ForcedProgramToSelect;
 

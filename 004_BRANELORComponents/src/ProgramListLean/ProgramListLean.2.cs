@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using BRANELOR.Components.Cnc;
 using BRANELOR.Components.CncPanelEx;
 using BRANELOR.Components.ButtonEx;
-using BRANELOR.Components.Classes;
 using BRANELOR.Components.General;
 using System.Management;
-using BRANELOR.Components.Classes2;
 using Newtonsoft.Json;
 
 namespace BRANELOR.Components.ProgramListLean

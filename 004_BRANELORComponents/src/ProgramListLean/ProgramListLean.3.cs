@@ -314,18 +314,18 @@ namespace BRANELOR.Components.ProgramListLean
             if (_ExeChannel == null)
                 return;
 
-            // Folder paths are built once, on the first update after a channel exists, and stored
-            // in lower case. This keeps string comparisons against them, such as in
-            // SetSelectedDir, independent of case.
+            // Folder paths are built once, on the first update after a channel exists, in the
+            // casing of the channel's root (lower-casing it would name another folder on a
+            // case-sensitive file system); SetSelectedDir lower-cases what it compares.
             if (_rootFolder == null || _rootFolder.Length == 0)
             {
-                RootFolder = _rootFolder = (_ExeChannel.DirectoryPathRoot + "PROGRAMS\\").ToLower();
+                RootFolder = _rootFolder = _ExeChannel.DirectoryPathRoot + "PROGRAMS\\";
                 _CurrentFolder = _rootFolder;
                 lbDir.Text = _MessagePgmFolderName.ToUpper();
-                _subFolder = (_rootFolder + "SUB.DIR\\").ToLower();
-                _cycFolder = (_rootFolder + "CYC.DIR\\").ToLower();
-                _extFolder = (_rootFolder + "EXT.DIR\\").ToLower();
-                _shapeFolder = (_rootFolder + "SHAPE.DIR\\").ToLower();
+                _subFolder = _rootFolder + "sub.dir\\";
+                _cycFolder = _rootFolder + "cyc.dir\\";
+                _extFolder = _rootFolder + "ext.dir\\";
+                _shapeFolder = _rootFolder + "shape.dir\\";
             }
 
             if (Directory.Exists(_CurrentFolder))
@@ -828,11 +828,11 @@ namespace BRANELOR.Components.ProgramListLean
         private void SetSelectedDir(string Folder)
         {
             Folder = Folder.ToLower();
-            string[] folder = Folder.Split('\\');
-            // The folder path is expected to end with a backslash, so the second-to-last segment
-            // is the folder's own name. For example, "c:\x\programs\sub.dir\" gives "sub.dir". The
-            // part before the first dot, "sub", is then matched.
-            string[] parentFolder = folder[folder.Length - 2].Split('.');
+            string[] folder = Folder.Split(new[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries);
+            // The last segment is the folder's own name, whichever separators the path holds. For
+            // example, "c:\x\programs\sub.dir\" gives "sub.dir". The part before the first dot,
+            // "sub", is then matched.
+            string[] parentFolder = folder[folder.Length - 1].Split('.');
             // PGM is the fallback for the root program folder and for any folder name that is not
             // listed.
             _PLL_SelectedProgramDir = ProgramList.ProgramList.PROGRAM_DIRECTORY.PGM;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
 using System.Net.Sockets;
-using NCalc;
-using BRANELOR.Components.Cnc.Cnc;
 using BRANELOR.Components.PictureBoxEx;
 using BRANELOR.Components.ProgramList;
 using PROGRAM_DIRECTORY = BRANELOR.Components.ProgramList.ProgramList.PROGRAM_DIRECTORY;

@@ -3,15 +3,47 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
 using BRANELOR.Components;
-using BRANELOR.Components.Cnc.Tables;
 using BRANELOR.Components.General;
 using BRANELOR.Components.Cnc;
 
 namespace BRANELOR.Components.ProgramListLean
 {
-	public class ProgramListLean : CncUserControl
+	public partial class ProgramListLean : CncUserControl
 	{
 		public delegate void SendMessage(object sender, EventArgs e);
+
+		/// <summary> Raised when the highlighted program changes (its line text changes) </summary>
+		public event SendMessage PLL_SelectedLineChanged;
+
+		protected virtual void OnPLL_SelectedLineChanged(EventArgs e)
+		{
+			PLL_SelectedLineChanged?.Invoke(this, e);
+		}
+
+		/// <summary>
+		/// Codes of the keys the list reacts to, as the Cnc passes them in KeyPressed: the CNC
+		/// keyboard's codes (Cnc.VK_BRANELOR, digits as characters), other keys by their key code.
+		/// </summary>
+		private static class CncKeys
+		{
+			public const int BUTTON_ACCEPT = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_ENT;
+			public const int BUTTON_NEXT = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_NO_ENT;
+			public const int BUTTON_EDIT = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_MOD;
+			public const int BUTTON_PAGE_UP = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGUP;
+			public const int BUTTON_PAGE_DOWN = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_PGDN;
+			public const int BUTTON_ARROW_UP = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_UP;
+			public const int BUTTON_ARROW_DOWN = (int)Components.Cnc.Cnc.VK_BRANELOR.KEY_NAV_DOWN;
+			public const int BUTTON_1 = '1';
+			public const int BUTTON_9 = '9';
+			public const int BUTTON_DELETE = (int)Keys.Delete;
+			public const int BUTTON_CONTROL = (int)Keys.ControlKey;
+			public const int KEY_F2 = (int)Keys.F2;
+			public const int KEY_F3 = (int)Keys.F3;
+			public const int KEY_F4 = (int)Keys.F4;
+			public const int KEY_F6 = (int)Keys.F6;
+			public const int KEY_F7 = (int)Keys.F7;
+			public const int KEY_F8 = (int)Keys.F8;
+		}
 
 		private class PGM : IComparable<PGM>
 		{

@@ -6,12 +6,9 @@ using System.Media;
 using System.Windows.Forms;
 using BRANELOR.Components.ProgramList;
 using BRANELOR.Components.Cnc;
-using BRANELOR.Components.CncControlEx;
 using System.IO;
 using BRANELOR.Components.PictureBoxEx;
 using System.Drawing.Imaging;
-using BRANELOR.Components.WindowEx;
-using BRANELOR.Components.RegionEx;
 using BRANELOR.Components.General;
 using System.Drawing.Drawing2D;
 using BRANELOR.Components.CncPanelEx;
@@ -254,7 +251,7 @@ namespace BRANELOR.Components.ProgramListLean
         Image _UsbDriveOff;
 
         //explorer
-        Cnc.Cnc.MODE_USER _User = Cnc.Cnc.MODE_USER.MODE_USER_SETUP;
+        Cnc.Cnc.MODE_USER _User = Components.Cnc.Cnc.MODE_USER.MODE_USER_SETUP;
         /// <summary>
         /// Local copies of controller parameters, compared with new values to find changes.
         /// </summary>
@@ -277,8 +274,8 @@ namespace BRANELOR.Components.ProgramListLean
 
         // PLL
         private ProgramList.ProgramList.PROGRAM_DIRECTORY _PLL_SelectedProgramDir = ProgramList.ProgramList.PROGRAM_DIRECTORY.PATH_CNC;
-        private Cnc.Cnc.EXECUTION_STATUS _PLL_ExeStatus = Cnc.Cnc.EXECUTION_STATUS.EX_IDLE;
-        private Cnc.Cnc.MODE_SIMULATION _PLL_SimMode = Cnc.Cnc.MODE_SIMULATION.NO_SIM;
+        private Cnc.Cnc.EXECUTION_STATUS _PLL_ExeStatus = Components.Cnc.Cnc.EXECUTION_STATUS.EX_IDLE;
+        private Cnc.Cnc.MODE_SIMULATION _PLL_SimMode = Components.Cnc.Cnc.MODE_SIMULATION.NO_SIM;
         public Dictionary<char, bool> _AxisLetterDefined = new Dictionary<char, bool>();
 
         // Lines

@@ -1,0 +1,2 @@
+-- Run by the program list of screen 315 when a program is selected: the program number is in
+-- H register 100, its folder code in H register 101.

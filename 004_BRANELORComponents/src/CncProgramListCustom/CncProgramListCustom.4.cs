@@ -964,9 +964,8 @@ namespace BRANELOR.Components.CncProgramListCustom
             ChangeIconsSize();
             UpdateExplorer();
 
-            // The session always starts as operator, the lowest rank used by
-            // TestIfUserHasPermission.
-            _User = Components.Cnc.Cnc.MODE_USER.OPERATOR;
+            // The list starts with the Cnc's user (its screen may be built after a login); changes come through UserChanged.
+            _Cnc.GetUser(ref _User);
 
             // The configuration call also fills the forced program number, the memory address and
             // the forced selection; its result turns on special load mode.

@@ -31,7 +31,8 @@ namespace BRANELOR.Components.ProgramList
 			}, true);
 
 			if (Directory.Exists (_RootFolder)) {
-				var dirList = Directory.GetDirectories (_RootFolder);
+				// Named root + folder, as every other path of the list (Mono joins them with '/').
+				var dirList = Array.ConvertAll (Directory.GetDirectories (_RootFolder), d => _RootFolder + Path.GetFileName (d));
 				// The folder list is rebuilt only when the USB roots or the local subfolders
 				// differ from the last snapshot. A rebuild on every tick would reset the selection
 				// to the root each time.

@@ -788,8 +788,8 @@ namespace BRANELOR.Components.ProgramList
             ChangeIconsSize();
 
             UpdateRootFolder();                        
-            // Every start begins at operator level until a user change is reported.
-            _User = Components.Cnc.Cnc.MODE_USER.OPERATOR;        
+            // The list starts with the Cnc's user (its screen may be built after a login); changes come through UserChanged.
+            _Cnc.GetUser(ref _User);
             // Returns whether special program loading is configured, and fills in the forced
             // program number and the PLC register address it uses.
             _SpecialProgramLoad = _Cnc.GetProgramListConfiguration(ref _ForcedProgramToSelect, ref _VarToStoreProgramNumber, ref _ForcedSelectedProgram);

@@ -109,13 +109,13 @@ namespace BRANELOR.Components.ProgramList
 
         #endregion
 
-        /// <summary> Ids of the texts of the component's language file (LANGUAGE\&lt;language&gt;\ProgramList.xml) </summary>
+        /// <summary> Ids of the texts of the component's language file (LANGUAGE\&lt;language&gt;\ProgramList.xml); 3, the programs root, is also read by its number </summary>
         private static class MESSAGE
         {
             public const int PROGRAMLIST_LOAD = 0;
             public const int PROGRAMLIST_INVALID_PROGRAM = 1;
             public const int PROGRAMLIST_DIRECTORIES = 2;
-            public const int PROGRAMLIST_CREATE_DIRECTORIES = 3;
+            public const int PROGRAMLIST_CREATE_DIRECTORIES = 73;
             public const int PROGRAMLIST_RENAME_DIRECTORIES = 4;
             public const int PROGRAMLIST_DELETE_DIRECTORIES = 5;
             public const int PROGRAMLIST_EXIT = 6;
@@ -185,7 +185,7 @@ namespace BRANELOR.Components.ProgramList
             public const int PROGRAMLIST_USB_FOLDER = 70;
             public const int PROGRAM_DESCRIPTION = 71;
             public const int PROGRAMLIST_ERROR_EDIT_DESCRIPTION = 72;
-            public const int CNC_FOLDER = 73;
+            public const int CNC_FOLDER = 3;
         }
 
         /// <summary> Action the explorer's input box runs on OK (_ExplorerState) </summary>

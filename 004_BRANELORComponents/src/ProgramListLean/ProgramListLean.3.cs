@@ -418,11 +418,9 @@ namespace BRANELOR.Components.ProgramListLean
             {
                 string[] tmpFiles = Directory.GetFiles(dirPath);
 
-                // _Dir is created only once, so later calls with another dirPath still compare and
-                // rebuild from the first folder's DirectoryInfo. The shown list comes from
-                // tmpFiles, which is read from dirPath.
-                if (_Dir == null)
-                    _Dir = new DirectoryInfo(dirPath);
+                // _Dir follows dirPath, so a folder switched to (F2 to F8) is compared and rebuilt
+                // from its own files. The shown list comes from tmpFiles, which is read from dirPath.
+                _Dir = new DirectoryInfo(dirPath);
 
                 if (_Files == null)
                 {

@@ -928,7 +928,8 @@ namespace BRANELOR.Components.ProgramListLean
 
             UpdateExplorer();
 
-            _User = BRANELOR.Components.Cnc.Cnc.MODE_USER.OPERATOR;
+            // The list starts with the Cnc's user (its screen may be built after a login); changes come through UserChanged.
+            _Cnc.GetUser(ref _User);
 
             // Returns whether special program loading is on, and fills in the forced program, the
             // register to store the chosen number and the forced selection.

@@ -103,7 +103,8 @@ namespace BRANELOR.Components.ProgramListLean
         string _sdFolder = "";
         string _usbFolder = "";
         public string _CurrentFolder = "";
-        public string _CurrentType = "";
+        // The list starts on the CNC programs folder (UpdateExplorer), so its type is "folder" from the start.
+        public string _CurrentType = "folder";
         private string _programFirstLine = "";
 
         private bool _ScrollEnable = true;

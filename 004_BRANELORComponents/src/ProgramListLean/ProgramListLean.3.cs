@@ -596,10 +596,11 @@ namespace BRANELOR.Components.ProgramListLean
                     vsBarExplorer.Maximum = (_TotalLines) - 1;
                     vsBarExplorer.Reposition(_SelectedLine - 1);
 
-                    // If the previously selected program still exists, the view jumps back to it
-                    // and the method returns here. Because of that early return, the pending
-                    // new-program load or select below does not run in this call.
-                    if ((_SelectedProgram != "") && File.Exists(_SelectedProgram))
+                    // If the previously selected program is in this listing, the view jumps back
+                    // to it and the method returns here. Because of that early return, the pending
+                    // new-program load or select below does not run in this call. A program of the
+                    // folder left (F2 to F8) is not, and the listing is drawn from its first line.
+                    if ((_SelectedProgram != "") && File.Exists(_SelectedProgram) && directoryList.Exists(p => p.PgmPath == _SelectedProgram))
                     {
                         // This flag is set before the jump so the line-selection handler knows the
                         // move came from the code and not from the user.

@@ -237,7 +237,7 @@ namespace BRANELOR.Components.Cnc
 
         #region Keys
 
-        /// <summary> CNC key code of a key typed on the form, 0 when it has none </summary>
+        /// <summary> CNC key code of a key typed on the form (the menu key is the options key; Delete and F1-F12 keep their key codes), 0 when it has none </summary>
         private static int CncKeyCode(Keys key)
         {
             switch (key)
@@ -257,6 +257,8 @@ namespace BRANELOR.Components.Cnc
             }
             if (key >= Keys.D0 && key <= Keys.D9) return '0' + (key - Keys.D0);
             if (key >= Keys.NumPad0 && key <= Keys.NumPad9) return '0' + (key - Keys.NumPad0);
+            if (key == Keys.Apps) return (int)VK_BRANELOR.KEY_NAV_MOD;
+            if (key == Keys.Delete) return (int)key;
             if (key >= Keys.F1 && key <= Keys.F12) return CncKeyPressEventArgs.BRANELOR_KEY_F1 + (key - Keys.F1);
             return 0;
         }

@@ -110,10 +110,16 @@ namespace BRANELOR.Components.CncMaintenancePlan
         PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE _PlcMemStatusIncrement = new PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE();
         PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE _MP_PlcMemStatus = new PlcMemoryMonitor.PlcMemoryMonitor.PLC_MEMORY_STATUSYPE();
 
+        ExecutionMonitor.ExecutionMonitor.PGM_EXE_STATUSTYPE _MP_PgmExeStatus = new ExecutionMonitor.ExecutionMonitor.PGM_EXE_STATUSTYPE();
+
+        ProgramList.ProgramList.PROGRAM_INFOTYPE _MP_PgmSelected = new ProgramList.ProgramList.PROGRAM_INFOTYPE();
+
         /// <summary>
         /// This starts at 1, not 0, so a check for zero is false until the status is set elsewhere.
         /// </summary>
         short _PE_MoveStatus = 1;
+
+        ExecutionMonitor.ExecutionMonitor.PGM_EXE_PROPERTIESTYPE _PE_PgmExeProperties = new ExecutionMonitor.ExecutionMonitor.PGM_EXE_PROPERTIESTYPE();
 
         /// <summary>
         /// This simulation mode and the execution mode below are left at their enum default until

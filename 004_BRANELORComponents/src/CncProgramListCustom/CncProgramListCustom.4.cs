@@ -964,9 +964,8 @@ namespace BRANELOR.Components.CncProgramListCustom
             ChangeIconsSize();
             UpdateExplorer();
 
-            // The session always starts as operator, the lowest rank used by
-            // TestIfUserHasPermission.
-            _User = Components.Cnc.Cnc.MODE_USER.OPERATOR;
+            // The list starts with the Cnc's user (its screen may be built after a login); changes come through UserChanged.
+            _Cnc.GetUser(ref _User);
 
             // The configuration call also fills the forced program number, the memory address and
             // the forced selection; its result turns on special load mode.
@@ -1126,6 +1125,12 @@ namespace BRANELOR.Components.CncProgramListCustom
         }
 
         #region User Control Properties
+
+        /// <summary> Set by the screens file: shown folder, H registers of the selected program's number and folder code, script run on a selection </summary>
+        public FolderType FolderToShow { get { return _PLC_FolderToShow; } set { _PLC_FolderToShow = value; } }
+        public string ProgramSelectedVariable { get { return _PLC_ProgramSelectedVariable; } set { _PLC_ProgramSelectedVariable = value; } }
+        public string ProgramSelectedFolderVariable { get { return _PLC_ProgramSelectedFolderVariable; } set { _PLC_ProgramSelectedFolderVariable = value; } }
+        public string RunScriptOnSelected { get { return _PLC_RunScriptOnSelected; } set { _PLC_RunScriptOnSelected = value; } }
 
         [Browsable(true), DefaultValue(0), Category("Appearance"), Description("Program Editor BackColor")]
         public Color BackColor

@@ -1,11 +1,14 @@
 // Stand-in for the engine's diagnostics: the logic analyser (PLC bits sampled into a queue the HMI
-// reads) and the performance measuring (device load, execution figures, the report's filter).
+// reads), the axis analyser (axis samples, none here) and the performance measuring (device load,
+// execution figures, the report's filter).
 // Rules it plays:
 // - Logic analyser: while enabled it samples, every sampling period (ms), the chosen bit of each
 //   chosen PLC byte of its memory into a queue of 128 samples per channel. The memory only changes
 //   through writes, so the samples due are taken when the memory is about to be written and when
 //   the HMI reads the queue, each with the value held until then. The queue holds at most 127 unread
 //   samples; those that would overrun it are not taken.
+// - Axis analyser: it takes the analyser's Enabled; it moves no axis, so it takes no samples and
+//   the queue it reports stays empty (Put = Get).
 // - Performance: the device figures are those of this machine (processor load, physical memory
 //   used and total), read when asked; the execution figures are counted from the blocks the
 //   program stepping reports with CountBlock while measuring is enabled (enabling starts from 0).
@@ -83,6 +86,32 @@ namespace CNC_Realtime
                 }
                 _AnalyzerPut = (_AnalyzerPut + 1) % LOGIC_ANALYZER_QUEUE;
             }
+        }
+
+        #endregion
+
+        #region Axis analyser
+
+        private bool _AxisAnalyzerEnabled;
+
+        /// <summary>
+        /// The axis analyser's exchange: enabled in; put, the slot the engine writes next, and get, the
+        /// first slot the HMI has not read, out. The stand-in moves no axis and takes no samples, so
+        /// the queue stays empty.
+        /// </summary>
+        public void ExchangeAxisAnalyzer(bool enabled, out int put, out int get)
+        {
+            lock (_lock)
+            {
+                _AxisAnalyzerEnabled = enabled;
+                put = get = 0;
+            }
+        }
+
+        public bool AxisAnalyzerEnabled()
+        {
+            lock (_lock)
+                return _AxisAnalyzerEnabled;
         }
 
         #endregion

@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
+using BRANELOR.Components.AxisAnalizer;
 using BRANELOR.Components.Cnc;
 using BRANELOR.Components.GaugeMonitor;
 using BRANELOR.Components.LineGraph;
@@ -18,7 +19,7 @@ using ScreenControl = BRANELOR.Components.Screen.Screen;
 
 namespace GarrevanPC.Tests
 {
-    /// <summary> The diagnostic screens reached by More, Diagnostics: logic analyser (317) and performance monitor (319) </summary>
+    /// <summary> The diagnostic screens reached by More, Diagnostics: logic analyser (317), axis analyser (318) and performance monitor (319) </summary>
     public class DiagnosticsTests
     {
         private static T Open<T>(Form form, Cnc cnc, string softkey, int screen)
@@ -182,6 +183,37 @@ namespace GarrevanPC.Tests
                 // A new start measures from zero.
                 Click(monitor, "btnStart");
                 Assert.True(HmiRoot.Until(() => text("lbTotBlocks") == "0"));
+                HmiRoot.Stop(form);
+            }
+        }
+
+        [Fact]
+        public void TheAxisAnalyzerChoosesItsTestTypeAxesAndCurvesAndItsProgramChooserListsThePrograms()
+        {
+            using (new HmiRoot())
+            {
+                var form = new frmSimulator();
+                var cnc = HmiRoot.Start(form);
+                var analyzer = Open<AxisAnalizer>(form, cnc, "Axis analyzer", 318);
+                var choices = new[] { "cbAnalizer", "cbAxis1", "cbAxis2" }.Select(name => HmiRoot.Field<ComboBox>(analyzer, name)).ToArray();
+                Assert.Equal(new[] { "Linear", "X", "X" }, choices.Select(c => c.Text));
+                choices[0].SelectedIndex = 3;
+                choices[1].SelectedIndex = 2;
+                choices[2].SelectedIndex = 8;
+                Assert.Equal(new[] { "Point Capture", "Z", "W" }, choices.Select(c => c.Text));
+                var lag = HmiRoot.Field<CheckBox>(analyzer, "chkLag");
+                HmiRoot.Call(lag, "OnClick", EventArgs.Empty);
+                Assert.True(lag.Checked);
+
+                var chooser = HmiRoot.Field<Control>(analyzer, "pnProgramList");
+                var list = HmiRoot.Field<Control>(analyzer, "programList1");
+                Click(analyzer, "btProgramSelect");
+                Assert.Equal(0, analyzer.Controls.GetChildIndex(chooser));
+                Assert.True(HmiRoot.Until(() => HmiRoot.Field<System.Collections.IList>(list, "directoryList").Count == 3));
+                var names = HmiRoot.Field<System.Collections.IList>(list, "directoryList").Cast<object>().Select(p => (string)p.GetType().GetProperty("Name").GetValue(p));
+                Assert.Equal(new[] { "1", "25", "100" }, names);
+                Click(analyzer, "btBackFromPL");
+                Assert.Equal(1, analyzer.Controls.GetChildIndex(chooser));
                 HmiRoot.Stop(form);
             }
         }

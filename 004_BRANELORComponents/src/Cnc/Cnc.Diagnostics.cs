@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using BRANELOR.Components.General;
 using Analyzer = BRANELOR.Components.LogicAnalizer.LogicAnalizer;
+using AxisAnalyzer = BRANELOR.Components.AxisAnalizer.AxisAnalizer;
 using Performance = BRANELOR.Components.PerformanceMonitor.PerformanceMonitor;
 using Reports = BRANELOR.Components.ReportsViewer.ReportsViewer;
 
@@ -30,6 +31,21 @@ namespace BRANELOR.Components.Cnc
             var bits = data.chConfig.Take(channels).Select(c => (int)c.memBit).ToArray();
             int put = data.Put, get = data.Get;
             _Engine.ExchangeLogicAnalyzer(data.Enabled != 0, data.SamplingRate, addresses, bits, data.chData.Select(c => c.value).ToArray(), ref put, ref get);
+            data.Put = (byte)put;
+            data.Get = (byte)get;
+            return true;
+        }
+
+        /// <summary>
+        /// Exchanges the axis analyser's block with the engine: Enabled goes in; Put, the next sample
+        /// the engine writes into chData, and Get, the first one not yet read, come back. False when
+        /// there is no engine.
+        /// </summary>
+        public bool GetAxisAnalizerMemory(ref AxisAnalyzer.AxisAnalyzerType data)
+        {
+            if (_Engine == null) return false;
+            int put, get;
+            _Engine.ExchangeAxisAnalyzer(data.Enabled != 0, out put, out get);
             data.Put = (byte)put;
             data.Get = (byte)get;
             return true;

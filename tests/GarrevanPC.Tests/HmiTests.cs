@@ -100,6 +100,8 @@ namespace GarrevanPC.Tests
 
         public void Dispose()
         {
+            // A test that failed before its Stop leaves its form (and the Cnc's ports) open.
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList()) Stop(form);
             foreach (var name in new[] { "IHM_Config.xml", "CNC_Config.xml" }) File.Delete(Path.Combine(Bin, name));
             File.WriteAllText(_ihm, _ihmSaved);
             try { Directory.Delete(Path.GetDirectoryName(Data.TrimEnd(Path.DirectorySeparatorChar)), true); } catch { }

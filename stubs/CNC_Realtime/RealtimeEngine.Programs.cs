@@ -45,7 +45,10 @@ namespace CNC_Realtime
         public int ProgramLine(int channel)
         {
             lock (_lock)
+            {
+                StepExecution(channel);
                 return _programLine[channel];
+            }
         }
 
         public void SetProgramLine(int channel, int line)

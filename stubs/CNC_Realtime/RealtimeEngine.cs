@@ -103,6 +103,7 @@ namespace CNC_Realtime
                 _lastKeyCode[channel] = code;
                 if (code >= FIRST_SCREEN_ID && code <= LAST_SCREEN_ID)
                     _variables[SCREEN_ID_VARIABLE] = code;
+                ExecutionKey(channel, code);
             }
         }
 
@@ -140,7 +141,10 @@ namespace CNC_Realtime
         public int ExecutionStatus(int channel)
         {
             lock (_lock)
+            {
+                StepExecution(channel);
                 return _executionStatus[channel];
+            }
         }
 
         public int SimulationMode(int channel)

@@ -177,7 +177,7 @@ namespace GarrevanPC.Tests
                 int size = 0;
                 Assert.True(cnc.CH1.GetPGMStatusInfo(ref status, new byte[32768], ref size));
                 Assert.Equal(25, status.CurrentPgm);
-                Assert.Equal(0, status.CurrentLine);
+                Assert.Equal(1, status.CurrentLine);
                 HmiRoot.Stop(form);
             }
         }

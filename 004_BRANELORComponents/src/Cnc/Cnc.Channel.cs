@@ -99,14 +99,14 @@ namespace BRANELOR.Components.Cnc
                 get { return _Cnc._Engine != null && _Cnc._Engine.ExecutionStatus(_Id) == (int)EXECUTION_STATUS.RUN; }
             }
 
-            /// <summary> True while the channel runs a program or holds it paused </summary>
+            /// <summary> True while the channel runs a program or has it paused (a held program is stopped: HOLD is not counted) </summary>
             public bool IsExecutionRunningAndPause
             {
                 get
                 {
                     if (_Cnc._Engine == null) return false;
                     var status = (EXECUTION_STATUS)_Cnc._Engine.ExecutionStatus(_Id);
-                    return status == EXECUTION_STATUS.RUN || status == EXECUTION_STATUS.PAUSE || status == EXECUTION_STATUS.HOLD;
+                    return status == EXECUTION_STATUS.RUN || status == EXECUTION_STATUS.PAUSE;
                 }
             }
 

@@ -15,9 +15,9 @@ namespace BRANELOR.Components.Cnc
         /// <summary> Time of a program's execution </summary>
         public struct BRANELOR_TIME_STAMP
         {
-            public int Hours;
-            public int Minutes;
-            public int Seconds;
+            public short Hours;
+            public short Minutes;
+            public short Seconds;
         }
 
         /// <summary> Graphic settings of a channel </summary>
@@ -114,10 +114,10 @@ namespace BRANELOR.Components.Cnc
                 _PgmProperties = properties;
             }
 
-            /// <summary> Moves the line of the selected program execution starts from </summary>
+            /// <summary> Moves the line (1 = first) of the selected program execution starts from </summary>
             public void SetPGMGoToLine(int line)
             {
-                _Cnc._Engine.SetProgramLine(_Id, Math.Max(0, line));
+                _Cnc._Engine.SetProgramLine(_Id, Math.Max(0, line - 1));
             }
 
             /// <summary> Graphic settings, from the GraphicConfiguration element of the configuration file </summary>
@@ -144,9 +144,10 @@ namespace BRANELOR.Components.Cnc
             }
 
             /// <summary>
-            /// Fills the status with the engine's selected program and its line, and the page with
-            /// up to MaxLines lines of its file (NUL after each), the current line on row
-            /// CurrentLineDefault when the program is long enough.
+            /// Fills the status with the engine's selected program, its line (1 = first) with the
+            /// line's byte offset in the file and the execution time, and the page with up to
+            /// MaxLines lines of its file (NUL after each; FirstLine is the line of the first), the
+            /// current line on row CurrentLineDefault when the program is long enough.
             /// </summary>
             private bool GetProgramPage(ref PgmExeStatus status, byte[] page, ref int size)
             {
@@ -167,10 +168,15 @@ namespace BRANELOR.Components.Cnc
                 int first = Math.Max(0, Math.Min(line - _PgmProperties.CurrentLineDefault, lines.Length - _PgmProperties.MaxLines));
                 status.CurrentPgm = status.MainPgm = _Cnc._Engine.SelectedProgramNumber(_Id);
                 status.CurrentDir = status.MainDir = _Cnc._Engine.SelectedProgramDir(_Id);
-                status.CurrentLine = status.MainPgmLine = line;
-                status.FirstLine = first;
+                status.CurrentLine = status.MainPgmLine = line + 1;
+                status.FirstLine = first + 1;
                 status.CurrentLineIndex = line - first;
                 status.MainPgmFileSize = (int)new FileInfo(path).Length;
+                status.CurrentFileOffset = status.MainPgmFileOffset = LineOffset(path, line);
+                var time = TimeSpan.FromMilliseconds(_Cnc._Engine.ExecutionTime(_Id));
+                status.ExecutionTime.Hours = (short)time.Hours;
+                status.ExecutionTime.Minutes = (short)time.Minutes;
+                status.ExecutionTime.Seconds = (short)time.Seconds;
                 CopyPath(path, status.MainPgmPath);
                 CopyPath(path, status.CurrentPgmPath);
                 CopyPath(Path.GetDirectoryName(path), status.CurrentPath);
@@ -188,6 +194,16 @@ namespace BRANELOR.Components.Cnc
                 status.CurrentPageSize = size;
                 status.NewInfoFlag = 1;
                 return true;
+            }
+
+            /// <summary> Byte offset in the file of the start of its line (0 = first) </summary>
+            private static int LineOffset(string path, int line)
+            {
+                byte[] bytes = File.ReadAllBytes(path);
+                int offset = 0;
+                for (int i = 0; i < line && offset < bytes.Length; offset++)
+                    if (bytes[offset] == '\n') i++;
+                return offset;
             }
 
             private static void CopyPath(string path, byte[] target)

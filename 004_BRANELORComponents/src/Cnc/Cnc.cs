@@ -184,6 +184,7 @@ namespace BRANELOR.Components.Cnc
         {
             FollowEngineScreen();
             RunAdvancedCommand();
+            FollowExecution();
             CncUpdate?.Invoke(this, EventArgs.Empty);
         }
 

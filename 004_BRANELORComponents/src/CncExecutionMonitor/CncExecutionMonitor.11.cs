@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using BRANELOR.Components.General;
-using BRANELOR.Components.WindowsMessages;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -245,14 +244,44 @@ namespace BRANELOR.Components.CncExecutionMonitor
             EditorOnly = 0,
             EditorAndExecution = 1,
             ExecutionOnly = 2,
-            MDI = 3
+            MDI = 3,
+            /// <summary> A temporary program: the channel's start line does not follow its cursor </summary>
+            TemporalProgram = 4
         }
 
         public enum LineType
         {
             ColorFilled = 0,
             Icon = 1,
-            Both = 2
+            Both = 2,
+            /// <summary> The selected line takes the selected colours, without the icon </summary>
+            Text = 3,
+            /// <summary> Plain line type: the running sub-program's block takes the selected colours </summary>
+            None = 4
+        }
+
+        /// <summary> Options of the go-to box, in the order its Next key cycles them </summary>
+        private enum _OPTIONS_TO_GO_TO
+        {
+            GOTO_LINE = 1,
+            GOTO_LABEL,
+            GOTO_N_FUNCTION,
+            GOTO_H_FUNCTION,
+            GOTO_PLC_LADDER
+        }
+
+        /// <summary> Highlighted entry of the option and go-to menus </summary>
+        private enum _MENU_SELECTION
+        {
+            MENU_NOT_SELECTED = 0,
+            MENU_1,
+            MENU_2,
+            MENU_3,
+            MENU_4,
+            MENU_5,
+            MENU_6,
+            MENU_7,
+            MENU_8
         }
     }
 }

@@ -5,14 +5,8 @@ using System.Drawing.Drawing2D;
 using System.Media;
 using System.Timers;
 using BRANELOR.Components;
-using BRANELOR.Components.Helpers;
 
-using CNC_Components.Properties;
-using BRANELOR.Components.DeviceCommunicator.PHPComm;
-using BRANELOR.Components.DeviceStatus;
-using BRANELOR.Components.DefaultImages;
 using BRANELOR.Components.Properties;
-using BRANELOR.Components.NCProgramExaminer;
 using CNC_Persistence;
 
 

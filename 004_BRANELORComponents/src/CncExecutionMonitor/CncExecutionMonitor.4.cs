@@ -5,20 +5,11 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using BRANELOR.Components.Cnc;
 using BRANELOR.Components.CncPanelEx;
-using BRANELOR.Components.DataGridEx;
-using BRANELOR.Components.DataGridView.Columns;
-using BRANELOR.Components.DataGridView.Columns.Autofit;
-using BRANELOR.Components.DataGridView.Columns.AutoResize;
-using BRANELOR.Components.DataGridView.Data;
-using BRANELOR.Components.Execution;
 using BRANELOR.Components.General;
-using BRANELOR.Components.Globalization;
 using BRANELOR.Components.LabelEx;
 using BRANELOR.Components.ParameterEditor;
-using BRANELOR.Components.PlcMemory;
 using BRANELOR.Components.ProgramList;
 using BRANELOR.Components.WarningMonitor;
-using BRANELOR.Components.Windows.Forms;
 
 namespace BRANELOR.Components.CncExecutionMonitor
 {
@@ -1155,7 +1146,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                         // Esc with execution on hold aborts the channel, resets the last executed
                         // line, and moves the execution point to the selected line before the
                         // execution controls are re-enabled.
-                        if (_EM_ExeStatus == Cnc.Cnc.EXECUTION_STATUS.HOLD)
+                        if (_EM_ExeStatus == Components.Cnc.Cnc.EXECUTION_STATUS.HOLD)
                         {
                             _ExeChannel.Abort();
                             _LastLineExecuted = 0;

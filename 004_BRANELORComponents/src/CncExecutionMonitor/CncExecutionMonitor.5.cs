@@ -7,9 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using BRANELOR.Components.Cnc;
-using BRANELOR.Components.Enumerations;
-using BRANELOR.Components.Colors;
-using BRANELOR.Components.Fonts;
 
 using BRANELOR.Components.General;
 
@@ -626,7 +623,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                 Color lineBackcolor = _EM_ProgramLineSelectedForeColor;
 
                 bool btnStopExecution = false;
-                if (_EM_ExeStatus == Cnc.Cnc.EXECUTION_STATUS.HOLD)
+                if (_EM_ExeStatus == Components.Cnc.Cnc.EXECUTION_STATUS.HOLD)
                 {
                     btnStopExecution = true;
                 }

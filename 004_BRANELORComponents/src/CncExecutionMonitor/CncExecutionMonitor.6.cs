@@ -8,20 +8,15 @@ using Newtonsoft.Json;
 using BRANELOR.Components.WarningMonitor;
 using BRANELOR.Components.General;
 using BRANELOR.Components.Cnc;
-using BRANELOR.Components.ProgramManagerMain;
 using BRANELOR.Components.ProgramList;
 using BRANELOR.Components.CncPanelEx;
-using BRANELOR.Components.Common;
 
 using Int = System.Int32;
 using Long = System.UInt32;
 using Byte = System.Byte;
 using Single = System.Single;
 
-using BRANELOR.Components.CncProductionPlanner;
-using Triggers;
 
-using ExtensionMethods;
 
 namespace BRANELOR.Components.CncExecutionMonitor {
     public partial class CncExecutionMonitor : CncUserControl {
@@ -1142,7 +1137,7 @@ namespace BRANELOR.Components.CncExecutionMonitor {
             // In step-by-step mode the execution view is refreshed before the held line is
             // recorded.
             _ExeChannel.GetModeCnc(ref _CncMode);
-            if (_CncMode == Cnc.Cnc.MODE_EXECUTION.STEPBYSTEP) {
+            if (_CncMode == Components.Cnc.Cnc.MODE_EXECUTION.STEPBYSTEP) {
                 UpdateExecutionProgram();
             }
             _LastLineExecuted = _EM_PgmExeStatus.CurrentLine;

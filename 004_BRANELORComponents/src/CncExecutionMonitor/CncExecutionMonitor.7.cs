@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using BRANELOR.Components.Cnc.Cnc.Settings;
 using BRANELOR.Components.General;
 
 namespace BRANELOR.Components.CncExecutionMonitor
@@ -870,12 +869,13 @@ namespace BRANELOR.Components.CncExecutionMonitor
             _Cnc.GetUser(ref _User);
 
             // Define root, Sub, extensions programs folders
-            _rootFolder = (_ExeChannel.DirectoryPathRoot + "PROGRAMS\\").ToLower();
+            // The data root keeps its case (a case-sensitive file system has no lower-cased twin).
+            _rootFolder = _ExeChannel.DirectoryPathRoot + "PROGRAMS\\";
             _CurrentFolder = _rootFolder;
-            _subFolder = (_rootFolder + "SUB.DIR\\").ToLower();
-            _cycFolder = (_rootFolder + "CYC.DIR\\").ToLower();
-            _extFolder = (_rootFolder + "EXT.DIR\\").ToLower();
-            _shapeFolder = (_rootFolder + "SHAPE.DIR\\").ToLower();
+            _subFolder = _rootFolder + "sub.dir\\";
+            _cycFolder = _rootFolder + "cyc.dir\\";
+            _extFolder = _rootFolder + "ext.dir\\";
+            _shapeFolder = _rootFolder + "shape.dir\\";
 
             // When this returns true, the program number is exchanged through PLC memory instead
             // of the channel status.
@@ -1018,11 +1018,6 @@ namespace BRANELOR.Components.CncExecutionMonitor
                 string storedProgramName = storedProgramNumber.ToString("F0");
                 OpenProgram(_rootFolder + storedProgramName);
                 ShowProgramScreen();
-                return;
-            }
-            // An execution-only monitor does not follow the channel's program selection.
-            if (_EM_Type == ComponentType.ExecutionOnly)
-            {
                 return;
             }
             if (!_ExeChannel.GetPGMStatusInfo(ref _EM_PgmExeStatus, _TableBuffer, ref _TableSize))

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Timers;
 using System.Windows.Forms;
 using BRANELOR;
-using BRANELOR.Functions;
-using BRANELOR.Display;
 using System.Drawing;
-using BRANELOR.Class;
-using BRANELOR.Properties;
 
 namespace BRANELOR.Components.CncExecutionMonitor
 {

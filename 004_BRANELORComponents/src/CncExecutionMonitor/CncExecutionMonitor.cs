@@ -1,8 +1,4 @@
-using BRANELOR.Components.Calculator;
 using BRANELOR.Components.Cnc;
-using BRANELOR.Components.CncLanguageHelper;
-using BRANELOR.Components.FixedPanel;
-using BRANELOR.Components.Keypad;
 using BRANELOR.Components.ProgramList;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -190,19 +190,12 @@ namespace BRANELOR.Components.ExecutionMonitor
             }
             else
             {
-                if (dgvProgram.CurrentRow.Index == _CurrentLine)
+                if (dgvProgram.CurrentRow.Index == _CurrentLineIndex)
                 {
                     return;
                 }
 
-                if (_FirstLine + dgvProgram.CurrentRow.Index > _CurrentLine)
-                {
-                    _ExeChannel.SetPGMGoToLine(_FirstLine + dgvProgram.CurrentRow.Index);
-                }
-                else
-                {
-                    _ExeChannel.SetPGMGoToLine(_FirstLine - dgvProgram.CurrentRow.Index);
-                }
+                _ExeChannel.SetPGMGoToLine(_FirstLine + dgvProgram.CurrentRow.Index);
 
                 // After a jump, the page is re-read in edit mode and redrawn, and the running
                 // caption is switched to the idle text.

@@ -262,6 +262,10 @@ namespace BRANELOR.Components.ProgramList
             /// The CNC's programs folder (the same folder as PGM)
             /// </summary>
             PATH_CNC = PGM,
+            /// <summary>
+            /// The main programs folder (the same folder as PGM)
+            /// </summary>
+            MAIN = PGM,
         }
 
         /// <summary>

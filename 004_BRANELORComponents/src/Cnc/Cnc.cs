@@ -238,7 +238,7 @@ namespace BRANELOR.Components.Cnc
 
         #region Keys
 
-        /// <summary> CNC key code of a key typed on the form (the menu key is the options key; Delete and F1-F12 keep their key codes), 0 when it has none </summary>
+        /// <summary> CNC key code of a key typed on the form (the menu key is the options key, Delete keeps its key code, F1-F12 are the CNC's function keys), 0 when it has none </summary>
         private static int CncKeyCode(Keys key)
         {
             switch (key)

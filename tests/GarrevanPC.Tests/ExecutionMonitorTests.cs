@@ -167,8 +167,11 @@ namespace GarrevanPC.Tests
                 memory.TableSize = 1;
                 memory.PlcMemoryTable[0] = 42;
                 Assert.True(cnc.SetPlcMemory(ref memory));
+                // The monitor closes its boxes when the start is raised, which may come after it sees the run.
+                bool started = false;
+                cnc.CH1.StartExecution += (s, e) => started = true;
                 Press(cnc, "Start");
-                Assert.True(HmiRoot.Until(() => HmiRoot.Field<bool>(monitor, "_RunningProgram")));
+                Assert.True(HmiRoot.Until(() => started && HmiRoot.Field<bool>(monitor, "_RunningProgram")));
                 PanelKey(monitor, cnc, GOTO_KEY);
                 var option = HmiRoot.Field<Label>(monitor, "lbProgramGoTo");
                 Assert.True(HmiRoot.Field<Control>(monitor, "pnProgramGoTo").Visible);

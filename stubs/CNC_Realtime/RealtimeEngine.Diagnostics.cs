@@ -7,8 +7,8 @@
 //   through writes, so the samples due are taken when the memory is about to be written and when
 //   the HMI reads the queue, each with the value held until then. The queue holds at most 127 unread
 //   samples; those that would overrun it are not taken.
-// - Axis analyser: it takes the analyser's Enabled; it moves no axis, so it takes no samples and
-//   the queue it reports stays empty (Put = Get).
+// - Axis analyser: it moves no axis, so it takes no samples and the queue it reports stays empty
+//   (Put = Get).
 // - Performance: the device figures are those of this machine (processor load, physical memory
 //   used and total), read when asked; the execution figures are counted from the blocks the
 //   program stepping reports with CountBlock while measuring is enabled (enabling starts from 0).
@@ -92,8 +92,6 @@ namespace CNC_Realtime
 
         #region Axis analyser
 
-        private bool _AxisAnalyzerEnabled;
-
         /// <summary>
         /// The axis analyser's exchange: enabled in; put, the slot the engine writes next, and get, the
         /// first slot the HMI has not read, out. The stand-in moves no axis and takes no samples, so
@@ -101,17 +99,7 @@ namespace CNC_Realtime
         /// </summary>
         public void ExchangeAxisAnalyzer(bool enabled, out int put, out int get)
         {
-            lock (_lock)
-            {
-                _AxisAnalyzerEnabled = enabled;
-                put = get = 0;
-            }
-        }
-
-        public bool AxisAnalyzerEnabled()
-        {
-            lock (_lock)
-                return _AxisAnalyzerEnabled;
+            put = get = 0;
         }
 
         #endregion
@@ -155,12 +143,6 @@ namespace CNC_Realtime
                     _PerformanceEnd = _Clock.ElapsedMilliseconds;
                 _PerformanceEnabled = enabled;
             }
-        }
-
-        public bool PerformanceEnabled()
-        {
-            lock (_lock)
-                return _PerformanceEnabled;
         }
 
         /// <summary> A block of a program executed on a channel (called by the program stepping); counted while measuring </summary>

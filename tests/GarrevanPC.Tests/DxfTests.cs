@@ -37,20 +37,6 @@ namespace GarrevanPC.Tests
             Application.FilterMessage(ref m);
         }
 
-        /// <summary> Acts on the next dialog of that type once it shows (the test's user) </summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                timer.Dispose();
-                act(dialog);
-            };
-            timer.Start();
-        }
-
         private static void Generate(Form form, DxfViewer viewer, string number, string comment)
         {
             Key(form, Keys.Enter);
@@ -109,10 +95,10 @@ namespace GarrevanPC.Tests
 
                 File.WriteAllText(root.Data + "PROGRAMS/124", "%124\r\n");
                 File.Delete(root.Data + "DXF/ISO/sample.txt");
-                WhenShown<DialogConfirmation>(d => d.DialogResult = DialogResult.Cancel);
+                HmiRoot.WhenShown<DialogConfirmation>(d => d.DialogResult = DialogResult.Cancel);
                 Generate(form, viewer, "124", "PART B");
                 Assert.False(File.Exists(root.Data + "DXF/ISO/sample.txt"));
-                WhenShown<DialogConfirmation>(d => d.DialogResult = DialogResult.OK);
+                HmiRoot.WhenShown<DialogConfirmation>(d => d.DialogResult = DialogResult.OK);
                 Generate(form, viewer, "124", "PART B");
                 Assert.True(File.Exists(root.Data + "DXF/ISO/sample.txt"));
                 Assert.StartsWith("%2(PART B)", File.ReadAllText(root.Data + "PROGRAMS/sub.dir/2"));
@@ -166,7 +152,7 @@ namespace GarrevanPC.Tests
                 var dialog = new DialogProgramGenerator { CncCurrent = cnc, ExeChannelCurrent = cnc.CH1, FileToConvert = "S12" };
                 dialog.DrawObject();
                 var generating = false;
-                WhenShown<DialogProgramGenerator>(d =>
+                HmiRoot.WhenShown<DialogProgramGenerator>(d =>
                 {
                     HmiRoot.Field<Control>(d, "txProgram").Text = "130";
                     HmiRoot.Field<Control>(d, "txDescription").Text = "NEW PART";
@@ -186,10 +172,10 @@ namespace GarrevanPC.Tests
                 File.WriteAllText(root.Data + "PROGRAMS/131", "%131\r\n");
                 dialog = new DialogProgramGenerator { CncCurrent = cnc, ExeChannelCurrent = cnc.CH1, FileToConvert = "C7" };
                 dialog.DrawObject();
-                WhenShown<DialogProgramGenerator>(d =>
+                HmiRoot.WhenShown<DialogProgramGenerator>(d =>
                 {
                     HmiRoot.Field<Control>(d, "txProgram").Text = "131";
-                    WhenShown<DialogConfirmation>(c => c.DialogResult = DialogResult.Cancel);
+                    HmiRoot.WhenShown<DialogConfirmation>(c => c.DialogResult = DialogResult.Cancel);
                     HmiRoot.Call(d, "btOk_Click", null, EventArgs.Empty);
                 });
                 Assert.Equal(DialogResult.Abort, dialog.ShowDialog());
@@ -204,7 +190,7 @@ namespace GarrevanPC.Tests
             var recipes = new List<string> { "A.rcp", "B.rcp", "C.rcp" };
             var save = new DialogRecipe { ActionType = DialogRecipe.DialogType.SaveRecipe, RecipesList = recipes };
             var refused = false;
-            WhenShown<DialogRecipe>(d =>
+            HmiRoot.WhenShown<DialogRecipe>(d =>
             {
                 HmiRoot.Call(d, "btNewOk_Click", null, EventArgs.Empty);
                 refused = d.Visible && d.DialogResult == DialogResult.None;
@@ -217,7 +203,7 @@ namespace GarrevanPC.Tests
             Assert.Equal(new object[] { "NEW", "B", 1 }, new object[] { save.NewName, save.SelectedFile, save.RecipeBaseIndex });
 
             var open = new DialogRecipe { ActionType = DialogRecipe.DialogType.OpenRecipe, RecipesList = recipes };
-            WhenShown<DialogRecipe>(d =>
+            HmiRoot.WhenShown<DialogRecipe>(d =>
             {
                 HmiRoot.Call(d, "pnNewLine_Click", HmiRoot.Field<Control>(d, "lbNewL03"), EventArgs.Empty);
                 HmiRoot.Call(d, "btNewOk_Click", null, EventArgs.Empty);

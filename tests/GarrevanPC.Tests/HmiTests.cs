@@ -67,6 +67,20 @@ namespace GarrevanPC.Tests
             return condition();
         }
 
+        /// <summary> Acts on the next dialog of that type once it shows (the test's user) </summary>
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Dispose();
+                act(dialog);
+            };
+            timer.Start();
+        }
+
         /// <summary> Shows the program's form and waits for its Cnc to start </summary>
         public static Cnc Start(Form form)
         {

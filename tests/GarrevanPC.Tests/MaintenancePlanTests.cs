@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using BRANELOR.Components;
 using BRANELOR.Components.Cnc;
 using BRANELOR.Components.CncConfirmationBox;
 using BRANELOR.Components.CncMaintenancePlan;
@@ -148,44 +149,69 @@ namespace GarrevanPC.Tests
             using (var root = new HmiRoot())
             {
                 WriteValues(root, "<Maintenance><Number>1</Number><TimeElapsed>0.1</TimeElapsed><TimeExceededElapsed>1</TimeExceededElapsed></Maintenance>");
-                // The plan counts from the start: its confirmation comes on whatever screen is shown.
+                // The plan counts from the start: its dialog comes on whatever screen is shown.
+                string header = null, content = null;
+                HmiRoot.WhenShown<DialogConfirmation>(d =>
+                {
+                    header = Text(d, "lbHeader");
+                    content = Text(d, "lbMessage");
+                    d.DialogResult = DialogResult.Cancel;
+                });
                 var form = new frmSimulator();
                 var cnc = HmiRoot.Start(form);
-                var c = cnc;
-                Assert.True(HmiRoot.Until(() => c.SelectedScreenID == Cnc.CONFIRMATION_BOX_SCREEN_ID));
                 var plan = Find<CncMaintenancePlan>(form, 316);
                 var entry = Plan(plan)[0];
-                Assert.True(cnc.GetPlcBitValue(200, 0));
-                Assert.False(cnc.GetPlcBitValue(200, 1));
-                var box = Find<CncConfirmationBox>(form, 326);
-                Assert.Equal("Maintenance due", Text(box, "lbHeader"));
-                Assert.StartsWith("Lubricate the guides", Text(box, "lbContent"));
-                Assert.Contains("Programmed time of 0.1 h reached.", Text(box, "lbContent"));
+                Assert.True(HmiRoot.Until(() => entry.TimeExceeded == 1));
+                Assert.Equal("Maintenance due", header);
+                Assert.StartsWith("Lubricate the guides", content);
+                Assert.Contains("Programmed time of 0.1 h reached.", content);
 
                 // Cancel postpones: the bit stays, the next warning comes after TimeToWarnAgain.
-                Click(box, "btConfirmationBoxCancel");
-                Assert.Equal(300, cnc.SelectedScreenID);
-                Assert.Equal(1, entry.TimeExceeded);
                 Assert.Contains("Maintenance postponed - Lubricate the guides - TP:0.1 - TE:0.1", Log(root));
-                HmiRoot.Until(() => false, 500);
-                Assert.Equal(300, cnc.SelectedScreenID);
                 Assert.True(cnc.GetPlcBitValue(200, 0));
+                Assert.False(cnc.GetPlcBitValue(200, 1));
+                Assert.Equal(300, cnc.SelectedScreenID);
 
                 // OK from a user who may not edit the plan only postpones it.
-                AMinutePasses(plan, () => c.SelectedScreenID == 326);
-                Click(box, "btConfirmationBoxOk");
-                Assert.Equal(2, entry.TimeExceeded);
+                HmiRoot.WhenShown<DialogConfirmation>(d => d.DialogResult = DialogResult.OK);
+                HmiRoot.Until(() => false, 500);
+                Assert.Equal(1, entry.TimeExceeded);
+                AMinutePasses(plan, () => entry.TimeExceeded == 2);
                 Assert.True(entry.TimeElapsed > 0.1f);
                 Assert.Contains("Maintenance postponed (user level) - Lubricate the guides", Log(root));
 
                 Assert.True(cnc.SetUser(Cnc.MODE_USER.SUPER_USER, "9999"));
-                AMinutePasses(plan, () => c.SelectedScreenID == 326);
-                Click(box, "btConfirmationBoxOk");
-                Assert.Equal(0f, entry.TimeElapsed);
+                HmiRoot.WhenShown<DialogConfirmation>(d => d.DialogResult = DialogResult.OK);
+                AMinutePasses(plan, () => entry.TimeElapsed == 0f);
                 Assert.Equal(0, entry.TimeExceeded);
                 Assert.False(cnc.GetPlcBitValue(200, 0));
                 Assert.Contains("Maintenance done - Lubricate the guides - TP:0.1 - TE:0.0", Log(root).Split('\n')[0]);
                 Assert.Contains("<TimeElapsed>0</TimeElapsed>", File.ReadAllText(root.Data + "DATA/MaintenancePlanValues.xml"));
+                HmiRoot.Stop(form);
+            }
+        }
+
+        [Fact]
+        public void TheSharedConfirmationBoxShowsTheCncTextsAndItsOkRaisesTheEventAndClosesIt()
+        {
+            using (new HmiRoot())
+            {
+                var form = new frmSimulator();
+                var cnc = HmiRoot.Start(form);
+                var ok = 0;
+                cnc.CncConfirmationBoxOk += (s, e) => ok++;
+                cnc.ConfirmationBoxMessageHeader = "Delete";
+                cnc.ConfirmationBoxMessageContent = "Delete the program?";
+                cnc.ConfirmationBox = true;
+                Assert.True(HmiRoot.Until(() => cnc.SelectedScreenID == Cnc.CONFIRMATION_BOX_SCREEN_ID));
+                var box = Find<CncConfirmationBox>(form, Cnc.CONFIRMATION_BOX_SCREEN_ID);
+                Assert.Equal("Delete", Text(box, "lbHeader"));
+                Assert.Equal("Delete the program?", Text(box, "lbContent"));
+
+                Click(box, "btConfirmationBoxOk");
+                Assert.Equal(1, ok);
+                Assert.False(cnc.ConfirmationBox);
+                Assert.Equal(300, cnc.SelectedScreenID);
                 HmiRoot.Stop(form);
             }
         }

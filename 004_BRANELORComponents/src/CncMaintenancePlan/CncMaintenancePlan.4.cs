@@ -661,9 +661,9 @@ namespace BRANELOR.Components.CncMaintenancePlan
                                 _Cnc.ConfirmationBoxComponentNameFrom = ComponentNameFromToShow;
                                 _Maintenance.MaintenancePlanList[i].TimeExceededElapsed = 0;
 
-                                // The Cnc shows its shared box with these texts; its OK and
-                                // Cancel come back as CncConfirmationBoxOk/Cancel.
-                                _Cnc.ConfirmationBox = true;
+                                // The dialog is shown on the UI thread. Its result runs the same
+                                // Ok or Cancel handlers as the shared box.
+                                Misc.InvokeWithLog(this, (EventHandler)delegate { ShowConfirmationDialog(MessageHeaderToShow, MessageContentToShow); }, true);
                             }
                         }
                     }

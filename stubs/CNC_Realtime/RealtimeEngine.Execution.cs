@@ -6,7 +6,6 @@
 // It moves no axis and interprets no block. Steps are taken when the execution is read or keyed,
 // each one that is due by then.
 using System;
-using System.Diagnostics;
 using System.IO;
 
 namespace CNC_Realtime
@@ -28,7 +27,6 @@ namespace CNC_Realtime
         private readonly long[] _lastStepMs = new long[CHANNELS + 1];
         private readonly long[] _executionMs = new long[CHANNELS + 1];
         private readonly int[] _executionMode = new int[CHANNELS + 1];
-        private readonly Stopwatch _clock = Stopwatch.StartNew();
 
         /// <summary> The start and hold keys of a channel (called with every key code) </summary>
         private void ExecutionKey(int channel, int code)
@@ -47,7 +45,7 @@ namespace CNC_Realtime
                 if (_programLine[channel] >= _programLines[channel]) _programLine[channel] = 0;
                 if (_executionStatus[channel] != STATUS_HOLD) _executionMs[channel] = 0;
                 _executionStatus[channel] = STATUS_RUN;
-                _lastStepMs[channel] = _clock.ElapsedMilliseconds;
+                _lastStepMs[channel] = _Clock.ElapsedMilliseconds;
             }
             else if (code == HOLD_KEY_CODE && _executionStatus[channel] == STATUS_RUN)
                 _executionStatus[channel] = STATUS_HOLD;
@@ -57,7 +55,7 @@ namespace CNC_Realtime
         private void StepExecution(int channel)
         {
             if (_executionStatus[channel] != STATUS_RUN || _programLines[channel] == 0) return;
-            long now = _clock.ElapsedMilliseconds;
+            long now = _Clock.ElapsedMilliseconds;
             while (_executionStatus[channel] == STATUS_RUN && now - _lastStepMs[channel] >= BLOCK_TIME_MS)
             {
                 _lastStepMs[channel] += BLOCK_TIME_MS;

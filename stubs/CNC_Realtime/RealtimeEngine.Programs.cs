@@ -61,7 +61,7 @@ namespace CNC_Realtime
         public void Abort(int channel)
         {
             lock (_lock)
-                _executionStatus[channel] = 1; // idle
+                _executionStatus[channel] = STATUS_IDLE;
         }
     }
 }

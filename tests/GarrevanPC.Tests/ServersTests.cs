@@ -170,6 +170,7 @@ namespace GarrevanPC.Tests
             listener.PipeMessage += message => { lock (received) received.Add(message); };
             Assert.True(new PipeSender().Send("SHOW", "GarrevanPC.Tests.Pipe"));
             Assert.True(HmiRoot.Until(() => received.Count == 1));
+            System.Threading.Thread.Sleep(500); // the listener hands the message on before it opens its next pipe; under Mono a sender in that gap is lost
             Assert.True(new PipeSender().Send("HIDE", "GarrevanPC.Tests.Pipe"));
             Assert.True(HmiRoot.Until(() => received.Count == 2));
             Assert.Equal(new[] { "SHOW", "HIDE" }, received, StringComparer.Ordinal);

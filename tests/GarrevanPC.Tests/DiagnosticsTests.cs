@@ -108,7 +108,7 @@ namespace GarrevanPC.Tests
                 inner.Stop();
                 cnc.GetLogicAnalizerMemory(ref data);
                 outer.Stop();
-                Assert.InRange((long)data.Put, inner.ElapsedMilliseconds / 8 - 1, outer.ElapsedMilliseconds / 8);
+                Assert.InRange((long)data.Put, inner.ElapsedMilliseconds / 8 - 1, (outer.ElapsedMilliseconds + 1) / 8); // + 1: both clocks count whole ms
 
                 // Read as the analyser reads (from Get to Put, or to the end of the queue when Put
                 // has wrapped) with the bit set half way: each sample comes once, in order.

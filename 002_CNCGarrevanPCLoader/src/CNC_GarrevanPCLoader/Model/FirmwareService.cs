@@ -124,12 +124,14 @@ namespace CNC_GarrevanPCLoader.Model
                 WindowStyle = ProcessWindowStyle.Hidden,
                 Verb = "runas"
             };
-            Process.Start(startInfo);
+            var factoryProcess = Process.Start(startInfo);
             
             Log.Debug("Start "+ GarrevanPaths.File_FactoryUpdate + ":FirmwareService.cs UpdateFullImage()");
 
             while (!File.Exists(destFile))
             {
+                if (factoryProcess != null && factoryProcess.HasExited && !File.Exists(destFile))
+                    throw new IOException("Factory image was not copied to " + destFile);
                 Thread.Sleep(1000);
             }
 

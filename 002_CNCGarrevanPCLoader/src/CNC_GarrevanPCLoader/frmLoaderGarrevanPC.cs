@@ -60,6 +60,7 @@ namespace CNC_GarrevanPCLoader
         /// </summary>
         public frmLoaderGarrevanPC(string aux)
         {
+            InitializeComponent();
             _worker.StatusChanged = StatusChanged;
             _worker.GoAhead = true;
             

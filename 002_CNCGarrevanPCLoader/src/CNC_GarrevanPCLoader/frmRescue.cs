@@ -213,6 +213,8 @@ namespace CNC_GarrevanPCLoader
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
+            if (recovering) return;
+
             Close();
         }
 

@@ -345,9 +345,12 @@ namespace CNC_Persistence
 
             }
             // Waits briefly before removing DATA_MACHINE. Directory.Delete throws if the folder is
-            // missing, for example when the script created nothing.
+            // missing, for example when the script created nothing, so it is checked first.
             Thread.Sleep(100);
-            Directory.Delete(Path.Combine(targetPath, "DATA_MACHINE"), true);
+            if (Directory.Exists(Path.Combine(targetPath, "DATA_MACHINE")))
+            {
+                Directory.Delete(Path.Combine(targetPath, "DATA_MACHINE"), true);
+            }
             return image;
         }
 
@@ -384,7 +387,10 @@ namespace CNC_Persistence
 
             }
             Thread.Sleep(100);
-            Directory.Delete(Path.Combine(targetPath, "DATA_APP"), true);
+            if (Directory.Exists(Path.Combine(targetPath, "DATA_APP")))
+            {
+                Directory.Delete(Path.Combine(targetPath, "DATA_APP"), true);
+            }
             return image;
         }
 

@@ -114,6 +114,7 @@ namespace BRANELOR.Components.CncBarGraph
         private Screen.CNC_SCREENS_PICTURE_LIST _CncScreensPicturesList = new Screen.CNC_SCREENS_PICTURE_LIST();
         private bool _HideBit;
         private bool _ErrorCondition;
+        private Color _BackColorBeforeError;
         private int _BG_MemoryAddress;
         private Screen.CNC_SCREENS_INFO_LIST _CncScreensInfoList = new Screen.CNC_SCREENS_INFO_LIST();
         private int W;
@@ -477,6 +478,7 @@ namespace BRANELOR.Components.CncBarGraph
 
             try
             {
+                Image oldImage = pbBackgroundImage.Image;
                 bmpValue = new Bitmap(this.Width, this.Height);
                 Graphics g = Graphics.FromImage(bmpValue);
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
@@ -605,6 +607,9 @@ namespace BRANELOR.Components.CncBarGraph
 
                 }
                 pbBackgroundImage.Image = bmpValue;
+                g.Dispose();
+                if (oldImage != null && oldImage != bmpValue)
+                    oldImage.Dispose();
                 this.Invalidate();
 
             }
@@ -708,20 +713,33 @@ namespace BRANELOR.Components.CncBarGraph
                 string errorMessage = "";
 
                 // The second overload also returns the message to display. Success here clears the
-                // error, which is the only place _ErrorCondition is reset.
+                // error, as does success of the first lookup.
                 if (_Cnc.GetCncVariable(ref _BG_MemoryAddress, ref _BG_MemoryType, ref _BG_MemoryFormat, ref errorMessage, _BG_MemoryAddressName))
                 {
-                    _ErrorCondition = false;
+                    ClearError();
                     return;
                 }
                 // In the error state, CheckValue, UpdateValue and _Cnc_MemoryUpdate all return
                 // early, and the control is disabled, so it stays red until the alias resolves.
+                if (!_ErrorCondition)
+                    _BackColorBeforeError = _BG_BackColor;
                 _ErrorCondition = true;
                 this.BackColor = Color.Red;
                 ShowError(errorMessage);
                 this.Enabled = false;
                 return;
             }
+            ClearError();
+        }
+
+        private void ClearError()
+        {
+            if (!_ErrorCondition)
+                return;
+            _ErrorCondition = false;
+            this.Enabled = true;
+            this.BackColor = _BackColorBeforeError;
+            UpdateValue();
         }
 
         private void SetHideBit()
@@ -1469,7 +1487,7 @@ namespace BRANELOR.Components.CncBarGraph
             get { return _BG_ValueMinimum; }
             set
             {
-                if (value != _BG_ValueMinimum && _BG_ValueMaximum > _BG_ValueMinimum)
+                if (value != _BG_ValueMinimum && value < _BG_ValueMaximum)
                 {
                     _BG_ValueMinimum = value;
                     _Cnc_ScreenUpdate();
@@ -1486,7 +1504,7 @@ namespace BRANELOR.Components.CncBarGraph
             get { return _BG_ValueMaximum; }
             set
             {
-                if (value != _BG_ValueMaximum && _BG_ValueMaximum > _BG_ValueMinimum)
+                if (value != _BG_ValueMaximum && value > _BG_ValueMinimum)
                 {
                     _BG_ValueMaximum = value;
                     _Cnc_ScreenUpdate();

@@ -1119,7 +1119,7 @@ namespace BRANELOR.Components.CncDataBox
                 if (_DB_Cnc.GetCncVariable(ref _DB_MemoryAddress, ref _DB_MemoryType, ref _DB_MemoryFormat,
                                                   ref value, _DB_MemoryAddressName))
                 {
-                    _ErrorCondition = false;
+                    ClearError();
                 }
                 else
                 {
@@ -1128,6 +1128,10 @@ namespace BRANELOR.Components.CncDataBox
                     Text = value;
                     Enabled = false;
                 }
+            }
+            else
+            {
+                ClearError();
             }
 
             
@@ -1306,6 +1310,19 @@ namespace BRANELOR.Components.CncDataBox
         private void Instance_PlcVariableFileChanged(object sender, EventArgs e)
         {
             SetCncVariable();
+        }
+
+        /// <summary>
+        /// Leaves the error state once the name resolves again; the next update rewrites the text.
+        /// </summary>
+        private void ClearError()
+        {
+            if (!_ErrorCondition)
+                return;
+            _ErrorCondition = false;
+            _FirstUpdate = true;
+            BackColor = _DB_StandardBackColor;
+            Enabled = true;
         }
 
 

@@ -101,6 +101,7 @@ namespace BRANELOR.Components.CncLed
         int _HidePlcAddress = 0;
         bool _HideBit = false;
         bool _ErrorCondition = false;
+        Color _BackColorBeforeError;
 
         #region Class drawing variables
 
@@ -533,6 +534,7 @@ namespace BRANELOR.Components.CncLed
                 // For bit 8 and above Byte.Parse throws OverflowException, since 256 does not fit
                 // a byte.
                 _BitValue = Byte.Parse(Math.Pow(2.0d, _LED_MemoryBit).ToString());
+                ClearError();
                 return;
             }
 
@@ -568,12 +570,13 @@ namespace BRANELOR.Components.CncLed
                         Int.TryParse(pos[1],out bit);
                     }
                     _BitValue = Byte.Parse(Math.Pow(2.0d, bit).ToString());
+                    ClearError();
                 }
                 else
                 {
-                    // Nothing in this class clears _ErrorCondition. From here the control stays
-                    // red and disabled, and polling, value repaints and translation reloads all
-                    // return at once.
+                    // Until ClearError runs, the control stays red and disabled, and polling,
+                    // value repaints and translation reloads all return at once.
+                    if (!_ErrorCondition) _BackColorBeforeError = BackColor;
                     _ErrorCondition = true;
                     lbId.Visible = false;
                     pnLed.Visible = false;
@@ -590,6 +593,7 @@ namespace BRANELOR.Components.CncLed
             #endregion
             else
             {
+                if (!_ErrorCondition) _BackColorBeforeError = BackColor;
                 _ErrorCondition = true;
                 lbId.Visible = false;
                 pnLed.Visible = false;
@@ -650,6 +654,21 @@ namespace BRANELOR.Components.CncLed
         private void Instance_PlcVariableFileChanged(object sender, EventArgs e)
         {
             this.SetCncVariable();
+        }
+
+        /// <summary>
+        /// Leaves the error state once the address resolves again. The BackColor setter lays the
+        /// control out again, which rewrites the description.
+        /// </summary>
+        private void ClearError()
+        {
+            if (!_ErrorCondition)
+                return;
+            _ErrorCondition = false;
+            lbId.Visible = true;
+            pnLed.Visible = true;
+            Enabled = true;
+            BackColor = _BackColorBeforeError;
         }
 
         /// <summary>

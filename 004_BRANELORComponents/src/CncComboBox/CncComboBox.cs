@@ -64,6 +64,7 @@ namespace BRANELOR.Components.CncComboBox
         private bool _HideBit = false;
         private bool _ErrorCondition = false;
         private bool _ErrorToDisable = false;
+        private Color _ForeColorBase;
         //
 
         private string _CB_TextsCollection = "";
@@ -395,12 +396,14 @@ namespace BRANELOR.Components.CncComboBox
 
                 if (_CB_Cnc.GetCncVariable(ref _CB_MemoryAddress, ref _CB_MemoryType, ref _CB_MemoryFormat, ref _CB_VariableName, _CB_MemoryAddressName))
                 {
-                    _ErrorCondition = false;
+                    ClearAddressError();
                 }
                 else
                 {
                     _ErrorToDisable = true;
 
+                    if (!_ErrorCondition)
+                        _ForeColorBase = this.ForeColor;
                     _ErrorCondition = true;
                     this.ForeColor = System.Drawing.Color.Red;
                     // _ErrorCondition stops Cnc_MemoryUpdate from polling this control until a
@@ -413,6 +416,21 @@ namespace BRANELOR.Components.CncComboBox
                     BRANELOR.Components.General.Misc.LogException(MyMessageErr);
                 }
             }
+            else
+            {
+                ClearAddressError();
+            }
+        }
+
+        private void ClearAddressError()
+        {
+            if (!_ErrorCondition)
+                return;
+
+            _ErrorCondition = false;
+            _ErrorToDisable = false;
+            this.ForeColor = _ForeColorBase;
+            this.Enabled = true;
         }
 
         private void SetUpdateBit()

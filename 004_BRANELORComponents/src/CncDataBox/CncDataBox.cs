@@ -390,6 +390,7 @@ namespace BRANELOR.Components.CncDataBox
             }
 
             bool minmaxError = false;
+            bool written = false;
 
             //verifca se a variavel não exceder a permitida
 
@@ -452,6 +453,7 @@ namespace BRANELOR.Components.CncDataBox
                                 {
                                     _DB_PlcMemStatus.PlcMemoryTable[0] = (byte)auxByte;
                                     _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                                    written = true;
                                     NumberFormat((float)auxByte, (float)_DB_ValueByte);
                                 }
                                 else
@@ -468,6 +470,7 @@ namespace BRANELOR.Components.CncDataBox
                                 {
                                     _DB_PlcMemStatus.PlcMemoryTable[0] = auxByte;
                                     _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                                    written = true;
                                     NumberFormat((byte)auxByte, _DB_ValueByte);
                                 }
                                 else
@@ -505,6 +508,7 @@ namespace BRANELOR.Components.CncDataBox
                                     _DB_PlcMemStatus.PlcMemoryTable[1] = bytes[1];
 
                                     _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                                    written = true;
                                     NumberFormat((float)auxShort, (float)_DB_ValueShort);
                                 }
                                 else
@@ -523,6 +527,7 @@ namespace BRANELOR.Components.CncDataBox
                                     _DB_PlcMemStatus.PlcMemoryTable[1] = bytes[1];
 
                                     _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                                    written = true;
                                     NumberFormat((UInt16)auxShort, _DB_ValueShort);
                                 }
                                 else
@@ -559,6 +564,7 @@ namespace BRANELOR.Components.CncDataBox
                                     _DB_PlcMemStatus.PlcMemoryTable[3] = bytes[3];
 
                                     _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                                    written = true;
                                     NumberFormat((float)auxInt, (float)_DB_ValueInt);
                                 }
                                 else
@@ -580,6 +586,7 @@ namespace BRANELOR.Components.CncDataBox
                                     _DB_PlcMemStatus.PlcMemoryTable[3] = bytes[3];
 
                                     _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                                    written = true;
                                     NumberFormat((UInt32)auxInt, _DB_ValueInt);
                                 }
                                 else
@@ -608,6 +615,7 @@ namespace BRANELOR.Components.CncDataBox
                                 _DB_PlcMemStatus.PlcMemoryTable[3] = bytes[3];
 
                                 _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                                written = true;
                                 NumberFormat(auxFloat, _DB_ValueFloat);
                             }
                             else
@@ -627,6 +635,7 @@ namespace BRANELOR.Components.CncDataBox
                         {
                             _DB_PlcMemStatus.RegHMemoryTable[0] = auxFloat;
                             _DB_Cnc.SetRegHMemory(ref _DB_PlcMemStatus);
+                            written = true;
                             NumberFormat(auxFloat, _DB_ValueFloat);
                         }
                         else
@@ -655,14 +664,17 @@ namespace BRANELOR.Components.CncDataBox
 
             // This runs only after a value was actually written. It reads the byte at the update
             // address, ORs the update bit into it and writes it back, so other bits in that byte
-            // are kept. When no update bit is configured the OR adds nothing.
-            if (!minmaxError)
+            // are kept. When no update bit is configured no byte is read or written.
+            if (written)
             {
-                _DB_PlcMemStatus.AddressBase = _UpdatePlcAddress;
-                _DB_PlcMemStatus.TableSize = 4;
-                _DB_Cnc.GetPlcMemory(ref _DB_PlcMemStatus);
-                _DB_PlcMemStatus.PlcMemoryTable[0] = (byte)(_DB_PlcMemStatus.PlcMemoryTable[0] | _UpdateBitValue);
-                _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                if (_UpdateBitValue != 0)
+                {
+                    _DB_PlcMemStatus.AddressBase = _UpdatePlcAddress;
+                    _DB_PlcMemStatus.TableSize = 4;
+                    _DB_Cnc.GetPlcMemory(ref _DB_PlcMemStatus);
+                    _DB_PlcMemStatus.PlcMemoryTable[0] = (byte)(_DB_PlcMemStatus.PlcMemoryTable[0] | _UpdateBitValue);
+                    _DB_Cnc.SetPlcMemory(ref _DB_PlcMemStatus);
+                }
 
                 if (_DB_RunScriptOnValueChanged != "" && _DB_Cnc != null)
                 {
@@ -2142,6 +2154,10 @@ namespace BRANELOR.Components.CncDataBox
         protected override void OnLostFocus(EventArgs e)
         {
             base.OnLostFocus(e);
+            if (_Editing)
+            {
+                UpdateValue(true);
+            }
             // Losing focus ends edit mode, so new memory readings are shown again.
             _EditionMode = false;
             _Editing = false;

@@ -351,6 +351,8 @@ namespace BRANELOR.Components.CncDataBoxesTable {
                 // A font change alters the box height and therefore the row pitch, so the whole
                 // grid is rebuilt rather than just re-laid out.
                 _Cnc_ScreenUpdate();
+                SetEdition();
+                UpdateMemoryAddresses();
             }
         }
 
@@ -484,9 +486,11 @@ namespace BRANELOR.Components.CncDataBoxesTable {
                 // formula never goes negative.
                 if (value < 1) _DBT_NumberOfCollumns = 1;
                 // Changing the row or column count changes how many boxes exist, so the grid is
-                // rebuilt. A rebuild leaves the new boxes without a Cnc, an address or an edition
-                // setting.
+                // rebuilt. The new boxes then receive the Cnc, their addresses and the edition
+                // setting again.
                 _Cnc_ScreenUpdate();
+                SetEdition();
+                UpdateMemoryAddresses();
             }
         }
 
@@ -502,6 +506,8 @@ namespace BRANELOR.Components.CncDataBoxesTable {
                 // zero in UpdateSizeLocation.
                 if (value < 1) _DBT_NumberOfRows = 1;
                 _Cnc_ScreenUpdate();
+                SetEdition();
+                UpdateMemoryAddresses();
             }
         }
 

@@ -312,6 +312,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                 StreamReader reader = new StreamReader(pgmPath, Encoding.Default);
                 string lineRead = "";
                 int i;
+                _BaseLineProgram = 0;
 
                 //Si tiene menos de 50 mil líneas, se pasan las 50 mil
                 if (_TotalLinesProgram < MAXIMUM_LINES_BUFFER)
@@ -897,7 +898,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                     {
                         while (!stopSearchingUP)
                         {
-                            stopSearchingUP = programList[indexLine].StartsWith(":");
+                            stopSearchingUP = programList[indexLine].StartsWith(":") || (indexLine <= 0 && _BaseLineProgram == 0);
                             if (!stopSearchingUP)
                             {
                                 indexLine = indexLine - 1;
@@ -911,6 +912,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                                 if ((indexLine <= 0) && _FileSizeIsPermitted == false)
                                 {
                                     AdjustBufferArray(true, true);
+                                    indexLine = _SelectedLineProgram - _BaseLineProgram - 1;
                                 }
                             }
                         }
@@ -967,7 +969,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                         {
                             while (isSearchingUP)
                             {
-                                isSearchingUP = programList[indexLineNoCRSN].EndsWith("\\");
+                                isSearchingUP = indexLineNoCRSN >= 0 && programList[indexLineNoCRSN].EndsWith("\\");
                                 if (isSearchingUP)
                                 {
                                     indexLineNoCRSN = indexLineNoCRSN - 1;
@@ -976,6 +978,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                                     if ((indexLineNoCRSN <= 0) && _FileSizeIsPermitted == false)
                                     {
                                         AdjustBufferArray(true, true);
+                                        indexLineNoCRSN = _SelectedLineProgram - _BaseLineProgram - 2;
                                     }
 
                                 }

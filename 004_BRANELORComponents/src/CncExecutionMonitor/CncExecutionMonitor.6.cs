@@ -785,9 +785,10 @@ namespace BRANELOR.Components.CncExecutionMonitor {
                         int lowerLimit = line - half + 1;
                         int upperLimit = line + _EM_ProgramVisibleLines - half;
 
-                        // Lines before half keep the current top line; only the cursor row is
+                        // Lines before half are shown from line 1; the cursor row is then
                         // recalculated.
                         if (_SelectedLineProgram < half) {
+                            _FirstLineShowedProgram = 1;
                             _ReferenceLineProgram = _SelectedLineProgram - _FirstLineShowedProgram + 1;
                             vsBarProgram.Reposition(_SelectedLineProgram - 1);
                             UpdateProgramScreen();

@@ -2207,6 +2207,8 @@ namespace BRANELOR.Components.CncBarGraph
             {
                 components.Dispose();
             }
+            if (disposing)
+                General.CncVariables.Instance.PlcVariableFileChanged -= Instance_PlcVariableFileChanged;
             base.Dispose(disposing);
         }
 

@@ -562,6 +562,12 @@ namespace BRANELOR.Components.CncComboBox
                 }
             }
         }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                BRANELOR.Components.General.CncVariables.Instance.PlcVariableFileChanged -= new EventHandler(Instance_PlcVariableFileChanged);
+            base.Dispose(disposing);
+        }
         private void Instance_PlcVariableFileChanged(object sender, EventArgs e)
         {
             SetCncVariable();

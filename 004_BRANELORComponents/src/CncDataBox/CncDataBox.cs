@@ -2185,6 +2185,13 @@ namespace BRANELOR.Components.CncDataBox
             SetCncVariable();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                CncVariables.Instance.PlcVariableFileChanged -= new EventHandler(Instance_PlcVariableFileChanged);
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Clearing the initialized flag makes the property setters stop resolving variables
         /// immediately.

@@ -1464,6 +1464,14 @@ namespace BRANELOR.Components.CncLed
             {
                 components.Dispose();
             }
+            if (disposing && _CncInitialized)
+            {
+                if (_Cnc != null)
+                {
+                    _Cnc.ReloadTranslation -= new EventHandler(_Cnc_ReloadTranslation);
+                }
+                CncVariables.Instance.PlcVariableFileChanged -= new EventHandler(Instance_PlcVariableFileChanged);
+            }
             base.Dispose(disposing);
         }
 

@@ -102,6 +102,9 @@ namespace GarrevanPC.Tests
 
                 Click(plan, "btShowStatistic");
                 Assert.Equal("Machine switched on", Text(plan, "lbDescriptionL01"));
+                // One statistic against two plan entries: the empty second row can't be selected.
+                HmiRoot.Call(plan, "PgmLine_Click", HmiRoot.Field<Control>(plan, "lbDescriptionL02"), EventArgs.Empty);
+                Assert.Equal(1, HmiRoot.Field<int>(plan, "_SelectedLineProgram"));
                 HmiRoot.Stop(form);
             }
         }

@@ -303,9 +303,8 @@ namespace BRANELOR.Components.CncMaintenancePlan {
             lbExecutionHeader.Visible = true;
 
             _TotalLinesStatistic = _StatisticTimes.StatisticTimesList.Count;
-            // The line count comes from the plan list while the scroll range comes from the
-            // statistic list, so this block only runs when the plan list has entries.
-            _TotalLinesProgram = _Maintenance.MaintenancePlanList.Count;
+            // The line count and the scroll range both come from the statistic list.
+            _TotalLinesProgram = _TotalLinesStatistic;
             if (_TotalLinesProgram > 0) {
                 _SelectedLineProgram = 1;
                 _ReferenceLineProgram = 1;

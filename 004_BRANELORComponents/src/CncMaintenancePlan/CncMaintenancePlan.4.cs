@@ -158,9 +158,9 @@ namespace BRANELOR.Components.CncMaintenancePlan
 
             #region MANAGE MAINTENANCE
             #region INIT PENDING TIME VARIABLE
-            if (_TotalLinesProgram > 0)
+            if (_Maintenance.MaintenancePlanList.Count > 0)
             {
-                tsMaintenance = new TimeSpan[_TotalLinesProgram];
+                tsMaintenance = new TimeSpan[_Maintenance.MaintenancePlanList.Count];
 
                 for (int i = 0; i < _Maintenance.MaintenancePlanList.Count; i++)
                 {

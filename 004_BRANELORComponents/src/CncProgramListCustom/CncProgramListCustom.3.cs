@@ -813,6 +813,7 @@ namespace BRANELOR.Components.CncProgramListCustom
             catch (Exception ex)
             {
                 General.Misc.LogException(ex, "Error in GetFiles CncProgramlistCustom");
+                _FilesCurrentDirectory = null;
             }
             #endregion
         }

@@ -154,10 +154,10 @@ namespace BRANELOR.Components.CncProgramListCustom
                         // Se o cursor transbordar da área de visao do ecran faz scroll do texto
                         if (calculo < 1)
                         {
-                            // The text scrolls by the full dif, not just the overflow, and the
-                            // cursor goes to row 1. _FirstLineShowed is not clamped here, so it
+                            // The text scrolls only by the overflow, and the cursor goes to
+                            // row 1. _FirstLineShowed is not clamped here, so it
                             // relies on the caller never asking for a move above line 1.
-                            _FirstLineShowed = _FirstLineShowed + dif;
+                            _FirstLineShowed = _FirstLineShowed + (calculo - 1);
                             _ReferenceLine = 1;
                             UpdateExplorerScreen();
                         }

@@ -375,14 +375,20 @@ namespace BRANELOR.Components
 						string parentName = "";
 						// Name and Parent are read on the UI thread, since this loop runs on a
 						// background thread.
-						Invoke((Action) (() =>
+						try
 						{
-							name = Name;
-							if (Parent != null)
+							Invoke((Action) (() =>
 							{
-								parentName = Parent.Name;
-							}
-						}));
+								name = Name;
+								if (Parent != null)
+								{
+									parentName = Parent.Name;
+								}
+							}));
+						}
+						catch (InvalidOperationException)
+						{
+						}
 						Misc.LogException("Exception on component " + name);
 						if (!string.IsNullOrEmpty(parentName)) Misc.LogException("Child of " + parentName);
 					}

@@ -46,6 +46,7 @@ namespace BRANELOR.Components.ComboBoxEx
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            base.OnKeyDown(e);
             if (BlockDropDown)
                 return;
 
@@ -68,6 +69,7 @@ namespace BRANELOR.Components.ComboBoxEx
        
         protected override void OnKeyUp(KeyEventArgs e)
         {
+            base.OnKeyUp(e);
             if (!GetDroppedDown())
             {
                 if (e.KeyCode != Keys.Return)
@@ -77,6 +79,7 @@ namespace BRANELOR.Components.ComboBoxEx
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
+            base.OnKeyPress(e);
             if (BlockDropDown)
                 return;
 

@@ -12,7 +12,7 @@ namespace BRANELOR.Components
     {
         public override bool CanConvert(Type objectType)
         {
-            return objectType == typeof(Boolean);
+            return objectType != typeof(T) && objectType != typeof(object) && objectType.IsAssignableFrom(typeof(T));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -469,7 +469,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
         private void btBasicScreens_Click(object sender, EventArgs e)
         {
             // Uses the grid's current row, so the button selects whichever row is highlighted.
-            if (dgvBasicScreens.CurrentCell.RowIndex >= 0)
+            if (dgvBasicScreens.CurrentCell != null && dgvBasicScreens.CurrentCell.RowIndex >= 0)
             {
                 UpdateCode(dgvBasicScreens.Rows[dgvBasicScreens.CurrentCell.RowIndex].Cells["Code"].Value.ToString());
             }
@@ -489,7 +489,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
 
         private void btUserScreens_Click(object sender, EventArgs e)
         {
-            if (dgvUserScreens.CurrentCell.RowIndex >= 0)
+            if (dgvUserScreens.CurrentCell != null && dgvUserScreens.CurrentCell.RowIndex >= 0)
             {
                 UpdateCode(dgvUserScreens.Rows[dgvUserScreens.CurrentCell.RowIndex].Cells["Code"].Value.ToString());
             }
@@ -505,7 +505,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
 
         private void btMode_Click(object sender, EventArgs e)
         {
-            if (dgvMode.CurrentCell.RowIndex >= 0)
+            if (dgvMode.CurrentCell != null && dgvMode.CurrentCell.RowIndex >= 0)
             {
                 UpdateCode(dgvMode.Rows[dgvMode.CurrentCell.RowIndex].Cells["Code"].Value.ToString());
             }
@@ -540,7 +540,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
 
         private void btVirtualCode_Click(object sender, EventArgs e)
         {
-            if (dgvVirtualCode.CurrentCell.RowIndex >= 0)
+            if (dgvVirtualCode.CurrentCell != null && dgvVirtualCode.CurrentCell.RowIndex >= 0)
             {
                 UpdateCode(dgvVirtualCode.Rows[dgvVirtualCode.CurrentCell.RowIndex].Cells["Code"].Value.ToString());
             }
@@ -594,7 +594,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
 
         private void btAsc_Click(object sender, EventArgs e)
         {
-            if (dgvAsc.CurrentCell.RowIndex >= 0)
+            if (dgvAsc.CurrentCell != null && dgvAsc.CurrentCell.RowIndex >= 0)
             {
                 UpdateCode(dgvAsc.Rows[dgvAsc.CurrentCell.RowIndex].Cells["Code"].Value.ToString());
             }
@@ -610,7 +610,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
 
         private void btNotAsc_Click(object sender, EventArgs e)
         {
-            if (dgvNotAsc.CurrentCell.RowIndex >= 0)
+            if (dgvNotAsc.CurrentCell != null && dgvNotAsc.CurrentCell.RowIndex >= 0)
             {
                 UpdateCode(dgvNotAsc.Rows[dgvNotAsc.CurrentCell.RowIndex].Cells["Code"].Value.ToString());
             }

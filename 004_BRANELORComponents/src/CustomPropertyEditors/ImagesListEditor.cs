@@ -48,7 +48,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
         {
             try
             {
-                LoadPictureFiles();
+                try { LoadPictureFiles(); } catch { }
 
                 lbImageSize.Text = "";
 
@@ -149,7 +149,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
                             {
                                 ImagesPaths.Add(file);
                                 ImagesNames.Add(file);
-                                index++;
+                                index = ImagesPaths.Count;
                             }
                             else
                             {

@@ -179,7 +179,7 @@ namespace BRANELOR.Components
                         _p2 = FirstLine.IndexOf(']');
                         if (_p1 >= 0 || _p2 > 0)
                         {
-                            _prgExec = FirstLine.Substring(_p1, _p2 - _p1);
+                            _prgExec = FirstLine.Substring(_p1, _p2 - _p1 + 1);
                         }
                     }
 

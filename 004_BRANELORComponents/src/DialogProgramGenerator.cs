@@ -340,6 +340,7 @@ namespace BRANELOR.Components
             {
                 // Any exception while writing the file or the registers closes the dialog with
                 // Abort.
+                CncCurrent.GeneratingPgm = false;
                 DialogResult = DialogResult.Abort;
             }
         }

@@ -504,8 +504,8 @@ namespace BRANELOR.Components
         private void UpdateNewRecipeScreen()
         {
             if (this.RecipesList == null) return;
-            // Lists with fewer than two entries are never drawn or selected here.
-            if (this.RecipesList.Count <= 1) return;
+            // An empty list is never drawn or selected here.
+            if (this.RecipesList.Count < 1) return;
 
             // Clamps a page that scrolled above the top back to the first line and resyncs the
             // scroll bar.
@@ -532,9 +532,9 @@ namespace BRANELOR.Components
                             // first + n - 2. For example, first shown 3 and row 2 gives index 3,
                             // the fourth recipe.
                             SelectedFile = Path.GetFileNameWithoutExtension(this.RecipesList[_NewFirstLineShowed + n - 2]);
-                            // Holds the 0-based row on screen, not the list position. With first
-                            // shown 3 and row 2 it is 1, while the recipe sits at list index 3.
-                            RecipeBaseIndex = n - 1;
+                            // Holds the 0-based list position of the highlighted recipe. With first
+                            // shown 3 and row 2 it is 3.
+                            RecipeBaseIndex = _NewFirstLineShowed + n - 2;
                         }
                         else
                         {

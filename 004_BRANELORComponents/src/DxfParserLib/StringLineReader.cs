@@ -8,9 +8,8 @@ namespace DxfParserLib
 
         public StringLineReader(string text)
         {
-            // Splits only on the platform newline; on Windows, text using bare "\n" becomes a
-            // single line.
-            _lines = text.Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.None);
+            // Splits on "\r\n", "\n" or "\r" line endings, whatever the platform newline.
+            _lines = text.Split(new[] { "\r\n", "\n", "\r" }, System.StringSplitOptions.None);
         }
 
         public string ReadLine()

@@ -599,14 +599,24 @@ namespace BRANELOR.Components.DxfViewer
             string newProgramNumber = nbProgramNumber.Text; //New - Number of the program that will be created after the convertion.
             string fileReadPath = _Cnc.DirectoryPathRoot + @"PROGRAMS\sub.dir\" + fileProgNumberToConvert;
             string subFile = File.ReadAllText(fileReadPath);
-            File.Delete(fileReadPath);
 
             // Everything from the first line break onward is kept, so only the header line
             // changes. For example, "%2(OLD)\r\nG1 X10" with the comment PART becomes
             // "%2(PART)\r\nG1 X10".
             int firstLineBreakIndex = subFile.IndexOf(Environment.NewLine);
+            string restOfFile = firstLineBreakIndex >= 0 ? subFile.Substring(firstLineBreakIndex) : "";
+            File.Delete(fileReadPath);
 
-            CEPortability.File.WriteAllText(fileReadPath, "%" + fileProgNumberToConvert + "(" + oldComment + ")" + subFile.Substring(firstLineBreakIndex));
+            try
+            {
+                CEPortability.File.WriteAllText(fileReadPath, "%" + fileProgNumberToConvert + "(" + oldComment + ")" + restOfFile);
+            }
+            catch (Exception ex)
+            {
+                Misc.LogException(ex);
+                File.WriteAllText(fileReadPath, subFile);
+                return;
+            }
             // The 150 ms pause separates the rewrite from the conversion command.
             Thread.Sleep(150);
             RunPgmToConvert();
@@ -711,6 +721,12 @@ namespace BRANELOR.Components.DxfViewer
                 File.Delete(_Cnc.DirectoryPathRoot + @"DXF\DXF\" + _items[_selectedItem]);
                 _items.RemoveAt(_selectedItem);
                 verticalScrollBar1.Maximum -= 1;
+                if (_itemsPanels.Count > _items.Count)
+                {
+                    pnList.Controls.Remove(_itemsPanels[_itemsPanels.Count - 1]);
+                    _itemsPanels.RemoveAt(_itemsPanels.Count - 1);
+                    _itemsLabels.RemoveAt(_itemsLabels.Count - 1);
+                }
                 if (_selectedItem >= _items.Count && _items.Count > 0)
                 {
                     _selectedItem = _items.Count - 1;
@@ -1083,9 +1099,10 @@ namespace BRANELOR.Components.DxfViewer
             try
             {
                 int i = _selectedItem - _firstVisibleItemIndex;
-                _itemsPanels[i].BackColor = _Cnc.ColorOfLine;
-
                 _selectedItem = itemNumber;
+                if (i >= 0 && i < _itemsPanels.Count)
+                    _itemsPanels[i].BackColor = _Cnc.ColorOfLine;
+
                 ScrollItemIntoView(itemNumber);
 
                 i = itemNumber - _firstVisibleItemIndex;
@@ -1142,6 +1159,8 @@ namespace BRANELOR.Components.DxfViewer
 
                 _imageWorker = new ImageWorker();
                 _imageWorker.Worker = new Thread(delegate() {
+                    try
+                    {
 
                     var worker = _imageWorker;
                     string data;
@@ -1201,6 +1220,11 @@ namespace BRANELOR.Components.DxfViewer
                         }, true, true);
                     }
                     _imageWorker.Finished = true;
+                    }
+                    catch (Exception ex)
+                    {
+                        Misc.LogException(ex);
+                    }
                 });
 
                 _imageWorker.Worker.Start();

@@ -240,8 +240,8 @@ namespace BRANELOR.Components.General
 
         /// <summary>
         /// Returns the file's bytes, re-encoded in the image's own format, as Base64. Returns false
-        /// for a null or missing path or an unreadable image. The Image and stream are not
-        /// disposed, so the file stays locked until they are collected.
+        /// for a null or missing path or an unreadable image. The Image and stream are disposed
+        /// before returning, so the file is not left locked.
         /// </summary>
         public static bool ImageToString(string path, ref string imgString)
         {
@@ -253,12 +253,14 @@ namespace BRANELOR.Components.General
             {
                 if (System.IO.File.Exists(path))
                 {
-                    Image image = Image.FromFile(path);
-                    MemoryStream stream = new MemoryStream();
-                    image.Save(stream, image.RawFormat);
-                    byte[] inArray = stream.ToArray();
-                    imgString = Convert.ToBase64String(inArray);
-                    return true;
+                    using (Image image = Image.FromFile(path))
+                    using (MemoryStream stream = new MemoryStream())
+                    {
+                        image.Save(stream, image.RawFormat);
+                        byte[] inArray = stream.ToArray();
+                        imgString = Convert.ToBase64String(inArray);
+                        return true;
+                    }
                 }
             }
             catch
@@ -401,7 +403,7 @@ namespace BRANELOR.Components.General
         {
             if ((target.Location.X + target.Width) > (-ctrl.AutoScrollPosition.X + ctrl.Width))
             {
-                ctrl.AutoScrollPosition = new Point(target.Location.X - ctrl.Width, ctrl.AutoScrollPosition.Y);
+                ctrl.AutoScrollPosition = new Point((target.Location.X + target.Width) - ctrl.Width, ctrl.AutoScrollPosition.Y);
             }
             if (target.Location.X < -ctrl.AutoScrollPosition.X)
             {
@@ -952,6 +954,7 @@ namespace BRANELOR.Components.General
             {
                 SafeNativeMethods.SendMessage(ctrl.Handle, 11, 0, IntPtr.Zero);
                 zero = SafeNativeMethods.SendMessage(ctrl.Handle, 0x43b, 0, IntPtr.Zero);
+                SafeNativeMethods.SendMessage(ctrl.Handle, 0x445, 0, IntPtr.Zero);
             }
             return zero;
         }

@@ -247,7 +247,7 @@ namespace BRANELOR.Components.HelpMonitor {
 
             if (!System.IO.File.Exists(XmlFilePath))
             {
-                this._ScnParent.Hide();
+                if (this._ScnParent != null) this._ScnParent.Hide();
                 return;
             }
 
@@ -260,7 +260,7 @@ namespace BRANELOR.Components.HelpMonitor {
             }
             catch
             {
-                this._ScnParent.Hide();
+                if (this._ScnParent != null) this._ScnParent.Hide();
                 return;
             }
             
@@ -268,7 +268,7 @@ namespace BRANELOR.Components.HelpMonitor {
 
             if (this.dtHelpScreen.Rows.Count < 1)
             {
-                this._ScnParent.Hide();
+                if (this._ScnParent != null) this._ScnParent.Hide();
                 return;
             }
 

@@ -20,9 +20,9 @@ namespace BRANELOR.Components.HorizontalScrollBar
         private Color _BarCursorColor = Color.DarkGray;
         private Color _BarColor = Color.LightGray;
 		private int _Minimum;
-        private int _Maximum = 1;
-        private int _SmallChange;
-		private int _LargeChange = 1;
+        private int _Maximum = 100;
+        private int _SmallChange = 1;
+		private int _LargeChange = 10;
         private int _Value; // posiçăo atual
         private int _Space = 3;
 		private ButtonsType _barButtons;
@@ -545,6 +545,7 @@ namespace BRANELOR.Components.HorizontalScrollBar
 		        pnBarMov.Location = new Point(0, 0);
 		        inc = 0;
 		        incPg = 0;
+		        _maxCursor = 0;
 		        return;
 		    }
 
@@ -567,7 +568,7 @@ namespace BRANELOR.Components.HorizontalScrollBar
             // Pixel travel of the thumb's left edge. Value-to-pixel mapping is pos = posControl *
             // _maxCursor / controlMaxH in integer maths, e.g. 45 * 201 / 91 = 99.
             _maxCursor = pnBarCursor.Width - barCursorH;
-            posControl = 1;
+            posControl = _Value;
 		}
  
 		/// <summary>

@@ -296,7 +296,7 @@ namespace  BRANELOR.Components
                         float _ValueTemp = 0;
                         // The new text is kept only if it parses. Otherwise the key press changes
                         // nothing.
-                        if (float.TryParse(_ValueStringTemp, out _ValueTemp))
+                        if (float.TryParse(_ValueStringTemp, NumberStyles.Any, CultureInfo.CreateSpecificCulture("en-US"), out _ValueTemp))
                         {
                             TextTyped = _ValueStringTemp;
                             txText.Text = _ValueStringTemp;

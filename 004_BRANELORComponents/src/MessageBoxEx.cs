@@ -14,7 +14,7 @@ namespace BRANELOR.Components
 
         private Color _BackColor = Color.White;
 
-        private Color _ForeColor = Color.White;
+        private Color _ForeColor = Color.Black;
 
         private Font _FontOfHeader = new Font("Segoe UI", 14f, FontStyle.Regular);
 
@@ -328,7 +328,7 @@ namespace BRANELOR.Components
             this.btCancel.BT_Image = "";
             this.btCancel.BT_RepeatClick = false;
             this.btCancel.BT_RunScriptOnClick = "";
-            this.btCancel.BT_Text = "Ok";
+            this.btCancel.BT_Text = "Cancel";
             this.btCancel.BT_TextAlign = BRANELOR.Components.ButtonEx.ButtonEx.TextAlign.Left;
             this.btCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.btCancel.ForeColor = System.Drawing.Color.Black;
@@ -337,7 +337,7 @@ namespace BRANELOR.Components
             this.btCancel.Picture = global::BRANELOR.Components.Properties.Resources.Key_NOENTER;
             this.btCancel.Size = new System.Drawing.Size(63, 27);
             this.btCancel.TabIndex = 101;
-            this.btCancel.Text = "Ok";
+            this.btCancel.Text = "Cancel";
             this.btCancel.Click += new System.EventHandler(this.ButtonCancel_Click);
             // 
             // btOk

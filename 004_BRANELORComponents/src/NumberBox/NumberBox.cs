@@ -37,7 +37,7 @@ namespace BRANELOR.Components.NumberBox
 
         private int _DigitsInteger;
         [Category("Cnc")]
-        [DefaultValue(1)]
+        [DefaultValue(0)]
         [Browsable(true)]
         [Description("Number - Quantity of integer digits")]
         public int DigitsInteger
@@ -213,13 +213,13 @@ namespace BRANELOR.Components.NumberBox
 
         /// <summary>
         /// KeyPressSimul runs a synthetic key through the same filter. If the filter accepts it,
-        /// the candidate is written straight into Text and the caret goes to the end, because no
-        /// real key press follows to insert the character.
+        /// other than Esc or Enter, the candidate is written straight into Text and the caret goes
+        /// to the end, because no real key press follows to insert the character.
         /// </summary>
         public void KeyPressSimul(KeyPressEventArgs e)
         {
             OnKeyPress(e);
-            if (!e.Handled)
+            if (!e.Handled && (e.KeyChar != Convert.ToChar(Keys.Escape)) && (e.KeyChar != Convert.ToChar(Keys.Return)))
             {
                 this.Text = numParcial;
                 this.SelectionStart = Text.Length;
@@ -234,6 +234,7 @@ namespace BRANELOR.Components.NumberBox
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            base.OnKeyDown(e);
             if ((e.KeyCode == Keys.Up) || //virtual key code for arrow up
             (e.KeyCode == Keys.Down) || //virtual key code for arrow down
             (e.KeyCode == Keys.Right) || //virtual key code for arrow right
@@ -258,6 +259,7 @@ namespace BRANELOR.Components.NumberBox
         /// </summary>
         protected override void OnKeyUp(KeyEventArgs e)
         {
+            base.OnKeyUp(e);
             if ((e.KeyCode == Keys.Up) || //virtual key code for arrow up
             (e.KeyCode == Keys.Down) || //virtual key code for arrow down
             (e.KeyCode == Keys.Right) || //virtual key code for arrow right
@@ -278,16 +280,18 @@ namespace BRANELOR.Components.NumberBox
        
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
+            base.OnKeyPress(e);
             if (ReadOnly) return;
 
             // Convert.ToChar on a Keys value gives the character with that key code, so BACKSPACE,
             // ENTER and ESC match the control characters KeyPress delivers.
-            char LEFTARROW = Convert.ToChar(Keys.Left);
-            char RIGHTARROW = Convert.ToChar(Keys.Right);
+            // Arrow and End keys raise no KeyPress, so those three hold a value no typed key gives.
+            char LEFTARROW = char.MaxValue;
+            char RIGHTARROW = char.MaxValue;
             char BACKSPACE = Convert.ToChar(Keys.Back);
             char ENTER = Convert.ToChar(Keys.Return);
             char ESC = Convert.ToChar(Keys.Escape);
-            char END = Convert.ToChar(Keys.End);
+            char END = char.MaxValue;
 
             // Esc restores the value captured in OnGotFocus and selects it all. en-US culture
             // keeps '.' as the separator whatever the machine's locale.
@@ -566,6 +570,11 @@ namespace BRANELOR.Components.NumberBox
                                 OnErrorLimit(new EventArgs());
                                 e.Handled = true;
                                 return;
+                            }
+                            if (numeroValido)
+                            {
+                                Text = numParcial;
+                                this.SelectionStart = Text.Length;
                             }
                         }
                         else

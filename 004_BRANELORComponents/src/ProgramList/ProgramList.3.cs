@@ -27,7 +27,12 @@ namespace BRANELOR.Components.ProgramList
 			
 			Misc.GetUSBDeviceRoot (_UsbDrivesPathsAux, _UsbDrivesNames);
 			Misc.InvokeWithLog (this, delegate {
+				// CheckUsbDrives reads _UsbDrivesPaths, so the list just found is lent to it for
+				// this call and the stored snapshot is put back for the comparison below.
+				var storedUsbDrivesPaths = _UsbDrivesPaths;
+				_UsbDrivesPaths = _UsbDrivesPathsAux;
 				CheckUsbDrives (_UsbDrivesPathsAux.Count);
+				_UsbDrivesPaths = storedUsbDrivesPaths;
 			}, true);
 
 			if (Directory.Exists (_RootFolder)) {
@@ -61,9 +66,8 @@ namespace BRANELOR.Components.ProgramList
 		{
 			if (drives > 0) {
 				
-				// This reads the stored _UsbDrivesPaths, not the list just counted. On the first
-				// refresh after a drive is plugged in, the stored list can still be empty at this
-				// point.
+				// This reads _UsbDrivesPaths, so the caller must make that list match the count
+				// it passes.
 				_UsbDriverFolder = _UsbDrivesPaths [0];
 				_UsbDriveConnected = true;
 				btChangeSelectedFolder.Enabled = true;

@@ -727,11 +727,11 @@ namespace BRANELOR.Components.ProgramList
                 else
                 {
                     int tempIndex = _ReferenceLine + dif;
-                    // When the highlight would move above row 1, the page moves up by dif and the
-                    // highlight stays on row 1.
+                    // When the highlight would move above row 1, the page moves up by the excess
+                    // and the highlight stays on row 1.
                     if (tempIndex < 1)
                     {
-                        _FirstLineShowed = _FirstLineShowed + dif;
+                        _FirstLineShowed = _FirstLineShowed + (tempIndex - 1);
                         _ReferenceLine = 1;
                         UpdateExplorerScreen();
                     }

@@ -101,6 +101,9 @@ namespace GarrevanPC.Tests
                 Highlight(form, list, "1");
                 Function("btExplorerSaveAs_Click", "5");
                 Assert.Equal(File.ReadAllText(programs + "1"), File.ReadAllText(programs + "5"));
+                File.WriteAllText(programs + "7", File.ReadAllText(programs + "1") + "\nM30\n");
+                Function("btExplorerCompare_Click", "7");
+                Assert.Equal("The programs are different", cnc.warningMonitor1.ErrorMessage);
                 Function("btExplorerCompare_Click", "5");
                 Assert.Equal("The programs are equal", cnc.warningMonitor1.ErrorMessage);
                 Function("btExplorerCompare_Click", "100");

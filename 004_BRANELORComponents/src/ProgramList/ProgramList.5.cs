@@ -661,8 +661,8 @@ namespace BRANELOR.Components.ProgramList
                 string str = "";
                 string str2 = "";
                 int num = 0;
-                // Reading stops when either file runs out, so a file that is a longer copy of the
-                // other, line for line, is reported equal.
+                // Reading stops when either file runs out; a line left over in either file after
+                // that means the programs differ.
                 while (((str = reader.ReadLine()) != null) && ((str2 = reader2.ReadLine()) != null))
                 {
                     // The first line (num 0) is never compared, since it holds the program header
@@ -677,8 +677,14 @@ namespace BRANELOR.Components.ProgramList
                     }
                     num++;
                 }
+                bool differentLength = (str != null) || (reader2.ReadLine() != null);
                 reader.Close();
                 reader2.Close();
+                if (differentLength)
+                {
+                    _Cnc.warningMonitor1.WarningMessage(_MessageProgramsDifferents, 3000, WarningMonitor.MESSAGE_TYPE.WARNING);
+                    return;
+                }
                 _Cnc.warningMonitor1.WarningMessage(_MessageProgramsEquals, 3000, WarningMonitor.MESSAGE_TYPE.WARNING);
             }
         }

@@ -81,7 +81,14 @@ namespace BRANELOR.Components.ProgramList
             {
                 DirectoryInfo dir = new DirectoryInfo(_CurrentFolder);
 
-                dir.MoveTo(_RootFolder + "\\" + txExplorerDescription.Text);
+                try
+                {
+                    dir.MoveTo(_RootFolder + "\\" + txExplorerDescription.Text);
+                }
+                catch (IOException)
+                {
+                    return;
+                }
 
                 // Once the folder has been moved, _CurrentFolder no longer exists, so the view is
                 // sent back through the first directory entry's handler.
@@ -97,7 +104,14 @@ namespace BRANELOR.Components.ProgramList
         {
             if (_CurrentFolder != _RootFolder)
             {
-                Directory.Delete(_CurrentFolder);
+                try
+                {
+                    Directory.Delete(_CurrentFolder);
+                }
+                catch (IOException)
+                {
+                    return;
+                }
                 // Reselects the first directory entry so the view does not stay on the deleted
                 // path.
                 pnDir1_Click(null, null);
@@ -668,8 +682,15 @@ namespace BRANELOR.Components.ProgramList
                     nbPgmName.Text = _NewProgramNumber;
                     break;
                 case (int)CONFIRMATION_BOX.COPY_PROGRAM_TO_CNC:
-                    System.IO.File.Copy(_ProgramUsbToCopy, _ProgramDestToCopy, true);
-                    _Cnc.warningMonitor1.WarningMessage(_MessageProgramCopiedSuccessfully, 3000, WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING);
+                    try
+                    {
+                        System.IO.File.Copy(_ProgramUsbToCopy, _ProgramDestToCopy, true);
+                        _Cnc.warningMonitor1.WarningMessage(_MessageProgramCopiedSuccessfully, 3000, WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING);
+                    }
+                    catch
+                    {
+                        _Cnc.warningMonitor1.WarningMessage(_MessageErrorToCopyPrograms, 3000, WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING);
+                    }
                     break;
                 case (int)CONFIRMATION_BOX.COPY_ALL_PROGRAMS_TO_CNC:
                     try

@@ -85,10 +85,9 @@ namespace BRANELOR.Components.ProgramListLean
                                 _PLL_SelectedProgramFolder = directoryList[_FirstLineShowed + i - 2].PgmFolder;
 
                                 // The text between the first "(" and the next ")" is used as the
-                                // description. A "(" with no later ")" makes IndexOf return -1,
-                                // and Substring then throws.
+                                // description. A "(" with no later ")" gives no description.
                                 string Description = directoryList[(_FirstLineShowed + i - 2)].Comment;
-                                if (Description.Contains("("))
+                                if (Description.Contains("(") && Description.IndexOf(')', Description.IndexOf('(')) >= 0)
                                 {
                                     Description = Description.Substring(Description.IndexOf('(') + 1);
                                     Description = Description.Substring(0, Description.IndexOf(')'));

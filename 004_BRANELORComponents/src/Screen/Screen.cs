@@ -374,8 +374,8 @@ namespace BRANELOR.Components.Screen
 
 			public override object EditValue(System.ComponentModel.ITypeDescriptorContext context, IServiceProvider provider, object value)
 			{
-				// Opens the picker only for the ModeIconName property; any other property, or a
-				// cancelled dialog, yields an empty string.
+				// Opens the picker only for the ModeIconName property; any other property yields
+				// an empty string, and a cancelled dialog keeps the incoming value.
 				if (context.PropertyDescriptor.DisplayName == "ModeIconName")
 				{
 					OpenFileDialog dialog = new OpenFileDialog();
@@ -385,7 +385,7 @@ namespace BRANELOR.Components.Screen
 						return dialog.FileName;
 					}
 					else
-						return "";
+						return value;
 				}
 				else
 					return "";

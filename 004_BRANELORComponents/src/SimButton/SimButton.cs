@@ -132,7 +132,9 @@ namespace BRANELOR.Components.SimButton
       set 
       { 
         _FrtBtnOn = value; 
-        SimButton_MouseUp(null,null);
+        tmRepeatKey.Enabled = false;
+        if (ButtonFunction == FUNCTION.First && _FrtBtnOn != null)
+          Image = _FrtBtnOn;
       }
     }
     public Image Second_ImageMouseDown
@@ -160,7 +162,11 @@ namespace BRANELOR.Components.SimButton
       set 
       { 
         _buttonFunction = value;
-        SimButton_MouseUp(null,null);
+        tmRepeatKey.Enabled = false;
+        if (ButtonFunction == FUNCTION.First && _FrtBtnOn != null)
+          Image = _FrtBtnOn;
+        if (ButtonFunction == FUNCTION.Second && _ScdBtnOn != null)
+          Image = _ScdBtnOn;
       } 
     }
   }

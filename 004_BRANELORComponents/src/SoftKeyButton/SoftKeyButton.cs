@@ -621,7 +621,7 @@ namespace BRANELOR.Components.SoftKeyButton
         private void MouseCheck()
         {
             //used to verify mouse is released while out of control area and prevent SK to be lock
-            while (_ButtonDown == true)
+            while (_ButtonDown == true && !this.IsDisposed)
             {
                 // Exceptions from the invoke are dropped so that the loop keeps polling until
                 // _ButtonDown is cleared.
@@ -1020,6 +1020,9 @@ namespace BRANELOR.Components.SoftKeyButton
 
         private void button_MouseUp(object sender, MouseEventArgs e)
         {
+            if (sender != null && !_ButtonDown)
+                return;
+
             _ButtonDown = false;
 
             if (_Cnc == null)

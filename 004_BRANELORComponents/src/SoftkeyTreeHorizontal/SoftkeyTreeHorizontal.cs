@@ -590,6 +590,7 @@ namespace BRANELOR.Components.SoftkeyTreeHorizontal
 
             // Buttons are cleared first, so slots the configuration does not return stay empty.
             EraseSFK();
+            Array.Clear(SoftkeysStructState, 0, MAX_SOFTKEYS_NUMBER);
 
             SoftKeyButton.SoftKeyButton.CNC_SOFTKEYSDESCRIPTION tempSoftkeysDescription = new SoftKeyButton.SoftKeyButton.CNC_SOFTKEYSDESCRIPTION();
             

@@ -292,6 +292,7 @@ namespace BRANELOR.Components.SoftkeyTreeVertical
                                         // word with its top bit set comes back as a negative
                                         // Int32.
                                         SoftKeyStatus.Sfk_Memory = Convert.ToInt32(new string(MemoryMED), 2);
+                                        Array.Reverse(MemoryMED);
                                         _Cnc.SetSoftkeyStatusInfo(SoftKeyStatus);
 
                                         // Only the first ten slots have a button. For slots 10 to
@@ -617,6 +618,7 @@ namespace BRANELOR.Components.SoftkeyTreeVertical
         {
             if (_Cnc == null) return;
             EraseSFK();
+            Array.Clear(SoftkeysStructState, 0, MAX_SOFTKEYS_NUMBER);
 
             SoftKeyButton.SoftKeyButton.CNC_SOFTKEYSDESCRIPTION SoftkeysStruct = new SoftKeyButton.SoftKeyButton.CNC_SOFTKEYSDESCRIPTION();
             // The page number comes from the enum name ("_2" gives 2), not from its value (1). The

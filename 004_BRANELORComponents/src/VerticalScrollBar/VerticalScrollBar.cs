@@ -29,9 +29,9 @@ namespace BRANELOR.Components.VerticalScrollBar
         private Color _BarCursorColor = Color.LightGray;
         private Color _BarColor = Color.LightGray;
         private int _Minimum;
-        private int _Maximum = 1;
-        private int _SmallChange;
-        private int _LargeChange = 1;
+        private int _Maximum = 100;
+        private int _SmallChange = 1;
+        private int _LargeChange = 10;
         private int _Value;
         private int _Space = 3;
         private bool _IndiceBar;
@@ -616,6 +616,7 @@ namespace BRANELOR.Components.VerticalScrollBar
                 pnBarMov.Location = new Point(0, 1);
                 inc = 0;
                 incPg = 0;
+                _maxCursor = 0;
                 return;
             }
             // Last value at which a full page still ends at Maximum. Maximum 100 with LargeChange

@@ -1589,6 +1589,11 @@ namespace BRANELOR.Components.WarningMonitor
                 return;
             }
 
+            if (PipeKeyBoardSender == null)
+            {
+                return;
+            }
+
             PipeKeyBoardSender.Send("SHOW", "PipeKeyBoard", 1000);
         }
 

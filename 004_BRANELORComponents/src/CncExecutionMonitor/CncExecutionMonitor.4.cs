@@ -360,9 +360,9 @@ namespace BRANELOR.Components.CncExecutionMonitor
         /// </summary>
         protected override void _Cnc_KeyPressed(object sender, CncKeyPressEventArgs e)
         {
-            // Warns and consumes the key when both _ProgramNotSelected and _ShowExplorer are
+            // Warns and consumes the key when both _ProgramSelected and _ShowExplorer are
             // false.
-            if (!_ProgramNotSelected && !_ShowExplorer){
+            if (!_ProgramSelected && !_ShowExplorer){
                 _Cnc.warningMonitor1.WarningMessage(_MessageTheresNoProgramSelected,3000, WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING);
                 return;
             }

@@ -454,7 +454,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
                     (pnProgramHeader.Height - lbLines.Height) / 2);
 
                 UpdateProgramScreen();
-                _ProgramNotSelected = true;
+                _ProgramSelected = true;
 
 
             }

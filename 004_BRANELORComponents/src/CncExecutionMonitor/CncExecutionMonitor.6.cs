@@ -255,9 +255,9 @@ namespace BRANELOR.Components.CncExecutionMonitor {
         /// Show the option menus to edit program
         /// </summary>
         private void btProgramOptions_Click(object sender, EventArgs e) {
-            // The warning is shown when _ProgramNotSelected is false; the menus only open while it
+            // The warning is shown when _ProgramSelected is false; the menus only open while it
             // is true.
-            if (!_ProgramNotSelected) {
+            if (!_ProgramSelected) {
                 _Cnc.warningMonitor1.WarningMessage(_MessageTheresNoProgramSelected, 3000, WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING);
                 return;
             }
@@ -288,7 +288,7 @@ namespace BRANELOR.Components.CncExecutionMonitor {
         /// Show the goto menus to program
         /// </summary>
         private void btProgramGoto_Click(object sender, EventArgs e) {
-            if (!_ProgramNotSelected) {
+            if (!_ProgramSelected) {
                 _Cnc.warningMonitor1.WarningMessage(_MessageTheresNoProgramSelected, 3000, WarningMonitor.WarningMonitor.MESSAGE_TYPE.WARNING);
                 return;
             }

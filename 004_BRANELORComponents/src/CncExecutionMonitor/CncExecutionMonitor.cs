@@ -83,7 +83,7 @@ namespace BRANELOR.Components.CncExecutionMonitor
         private int _CurrentIndex;
         private bool _NewPgmHasDelimiter;
         private bool _ShowSubProgramScreen;
-        private bool _ProgramNotSelected;
+        private bool _ProgramSelected;
         private int W;
         private int H;
         private int pnContentW;

@@ -129,7 +129,7 @@ namespace BRANELOR.Components
             // DialogConfirmation
             // 
             this.KeyPreview = true;
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DialogEditDescription_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DialogConfirmation_KeyPress);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(529, 153);

@@ -114,7 +114,7 @@ namespace BRANELOR.Components
         /// <summary>
         /// KeyPreview is set, so Enter and Escape reach the form whichever control has focus.
         /// </summary>
-        private void DialogEditDescription_KeyPress(object sender, KeyPressEventArgs e)
+        private void DialogConfirmation_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == '\r') { btOk_Click(null, null); }
             if (e.KeyChar == (char)27) { btCancel_Click(null, null); }

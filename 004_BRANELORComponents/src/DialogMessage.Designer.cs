@@ -136,7 +136,7 @@ namespace BRANELOR.Components
         }
 
 
-        private void DialogEditDescription_KeyPress(object sender, KeyPressEventArgs e)
+        private void DialogMessage_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)
             {
@@ -273,7 +273,7 @@ namespace BRANELOR.Components
             // DialogEditDescription
             // 
             this.KeyPreview = true;
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DialogEditDescription_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DialogMessage_KeyPress);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(529, 153);

@@ -789,7 +789,7 @@ namespace BRANELOR.Components.ProgramList
             _ParameterChanged = _PL_ParamValue.Changes;
             // When P009 is zero, new programs are created with a delimiter. Any other value turns
             // it off.
-            if ((int)_PL_ValueP009 == 0)
+            if (_PL_ValueP009 == 0)
             {
                 _NewPgmHasDelimiter = true;
             }

@@ -2023,7 +2023,7 @@ namespace BRANELOR.Components.WarningMonitor
                 _fontSmall = value;
                 // The user-level font follows the small font and is 2 points smaller, so 16 gives
                 // 14, the same as the default. The layout is not redrawn here.
-                _lbUserFont = new Font(_fontSmall.Name, ((float)_fontSmall.Size) - 2, _fontSmall.Style);
+                _lbUserFont = new Font(_fontSmall.Name, _fontSmall.Size - 2, _fontSmall.Style);
             }
         }
 

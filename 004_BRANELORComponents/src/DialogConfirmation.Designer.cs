@@ -137,7 +137,7 @@ namespace BRANELOR.Components
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "DialogEditDescription";
             this.Text = "DialogEditDescription";
-            this.Load += new System.EventHandler(this.DialogEditDescription_Load);
+            this.Load += new System.EventHandler(this.DialogConfirmation_Load);
             this.pnMain.ResumeLayout(false);
             this.pnMain.PerformLayout();
             this.pnHeader.ResumeLayout(false);

@@ -135,7 +135,7 @@ namespace BRANELOR.Components
             this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
         }
 
-        private void DialogEditDescription_Load(object sender, EventArgs e)
+        private void DialogConfirmation_Load(object sender, EventArgs e)
         {
             CenterToParent();
         }

@@ -159,7 +159,7 @@ namespace BRANELOR.Components
             this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
         }
 
-        private void DialogEditDescription_Load(object sender, EventArgs e)
+        private void DialogMessage_Load(object sender, EventArgs e)
         {
             CenterToParent();
         }
@@ -281,7 +281,7 @@ namespace BRANELOR.Components
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "DialogEditDescription";
             this.Text = "DialogEditDescription";
-            this.Load += new System.EventHandler(this.DialogEditDescription_Load);
+            this.Load += new System.EventHandler(this.DialogMessage_Load);
             this.pnMain.ResumeLayout(false);
             this.pnMain.PerformLayout();
             this.pnHeader.ResumeLayout(false);

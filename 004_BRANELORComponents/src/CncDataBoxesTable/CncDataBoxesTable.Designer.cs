@@ -37,7 +37,7 @@ namespace BRANELOR.Components.CncDataBoxesTable {
             this.Controls.Add(this.lbError);
             this.Name = "CncDataBoxesTable";
             this.Size = new System.Drawing.Size(483, 397);
-            this.Resize += new System.EventHandler(this.PlcMemoryMonitor_Resize);
+            this.Resize += new System.EventHandler(this.CncDataBoxesTable_Resize);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -289,7 +289,7 @@ namespace BRANELOR.Components.CncDataBoxesTable {
             }
         }
 
-        private void PlcMemoryMonitor_Resize(object sender, EventArgs e) {
+        private void CncDataBoxesTable_Resize(object sender, EventArgs e) {
             // Any resize, including the one UpdateSizeLocation causes, puts the boxes back in
             // their computed places.
             UpdateSizeLocation();

@@ -183,10 +183,9 @@ namespace BRANELOR.Components.CncProgramListCustom
             // insert box and the Delete branch further down.
             if (e.KeyCode == (int)EnumKeyState.Delete)
             {
-                // The value is named as a disable flag, but true opens the delete confirmation and
-                // false shows the no-permission warning.
-                bool disableDeleteProgam = TestIfUserHasPermission(CurrentProgramFirstLine);
-                if (disableDeleteProgam == true)
+                // True opens the delete confirmation and false shows the no-permission warning.
+                bool userMayDelete = TestIfUserHasPermission(CurrentProgramFirstLine);
+                if (userMayDelete == true)
                 {
                     string pgmName = Path.GetFileNameWithoutExtension(CurrentProgram);
                     ShowConfirmationBox(_MessageConfirmDeletePgmHeader, string.Format(_MessageConfirmDeletePgm,pgmName), (int)EXPLORER_ACTION.DELETEPGM);

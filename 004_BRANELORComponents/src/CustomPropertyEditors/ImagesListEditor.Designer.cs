@@ -179,7 +179,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
             this.MinimizeBox = false;
             this.Name = "ImagesListEditor";
             this.Text = "Images List Editor";
-            this.Load += new System.EventHandler(this.ListOfImagesEditor_Load);
+            this.Load += new System.EventHandler(this.ImagesListEditor_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pbShowImage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPictures)).EndInit();
             this.ResumeLayout(false);

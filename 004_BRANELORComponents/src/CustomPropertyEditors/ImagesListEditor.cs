@@ -44,7 +44,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
         List<PictureInfo> _PicturesProject;
 
 
-        private void ListOfImagesEditor_Load(object sender, EventArgs e)
+        private void ImagesListEditor_Load(object sender, EventArgs e)
         {
             try
             {
@@ -121,7 +121,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
                 // [A,X,Y,B,C].
                 if (dt.Rows.Count > 0)
                 { 
-                    index = (int)dgvPictures.SelectedRows[0].Index;
+                    index = dgvPictures.SelectedRows[0].Index;
                     // k keeps the original row, so the selection lands on the first inserted
                     // picture.
                     k = index;
@@ -185,7 +185,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
                 if (ImagesPaths.Count <= 0)
                     return;
 
-                int index = (int)dgvPictures.SelectedRows[0].Index;
+                int index = dgvPictures.SelectedRows[0].Index;
 
                 // Names are rebuilt from the paths so the two lists stay the same length and
                 // order.
@@ -221,7 +221,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
         {
             try
             {
-                int index = (int)dgvPictures.SelectedRows[0].Index;
+                int index = dgvPictures.SelectedRows[0].Index;
 
                 // The top row cannot move up.
                 if (index <= 0)
@@ -256,7 +256,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
         {
             try
             {
-                int index = (int)dgvPictures.SelectedRows[0].Index;
+                int index = dgvPictures.SelectedRows[0].Index;
 
                 // The bottom row cannot move down.
                 if (index >= ImagesPaths.Count - 1)
@@ -316,7 +316,7 @@ namespace BRANELOR.Components.CustomPropertyEditors
             {
                 // SelectedRows can be empty while the table is being cleared. The exception that
                 // follows is ignored by the catch.
-                int index = (int)dgvPictures.SelectedRows[0].Index;
+                int index = dgvPictures.SelectedRows[0].Index;
 
                 if (index < 0)
                     return;

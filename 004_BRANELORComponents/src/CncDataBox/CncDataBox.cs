@@ -255,7 +255,7 @@ namespace BRANELOR.Components.CncDataBox
                 {
                     byte value = _DB_PlcMemStatus.PlcMemoryTable[position];
 
-                    NumberFormat((byte)value, _DB_ValueByte);
+                    NumberFormat(value, _DB_ValueByte);
                 }
 
                 if (_DB_MemoryFormat == Cnc.MemoryFormat.Word)
@@ -264,21 +264,21 @@ namespace BRANELOR.Components.CncDataBox
                     // bytes, and Long and Float use 4.
                     UInt16 value = (UInt16)BitConverter.ToInt16(_DB_PlcMemStatus.PlcMemoryTable, 0);
 
-                    NumberFormat((UInt16)value, _DB_ValueShort);
+                    NumberFormat(value, _DB_ValueShort);
                 }
 
                 if (_DB_MemoryFormat == Cnc.MemoryFormat.Long)
                 {
                     UInt32 value = BitConverter.ToUInt32(_DB_PlcMemStatus.PlcMemoryTable, 0);
 
-                    NumberFormat((UInt32)value, _DB_ValueInt);
+                    NumberFormat(value, _DB_ValueInt);
                 }
 
                 if (_DB_MemoryFormat == Cnc.MemoryFormat.Float)
                 {
                     float value = BitConverter.ToSingle(_DB_PlcMemStatus.PlcMemoryTable, 0);
 
-                    NumberFormat((float)value, _DB_ValueFloat);
+                    NumberFormat(value, _DB_ValueFloat);
                 }
             }
 
@@ -286,7 +286,7 @@ namespace BRANELOR.Components.CncDataBox
             {
                 float value = _DB_PlcMemStatus.RegHMemoryTable[0];
 
-                NumberFormat((float)value, _DB_ValueFloat);
+                NumberFormat(value, _DB_ValueFloat);
             }
 
             // Selection changes go through Misc.InvokeWithLog because this can run from the update
@@ -354,7 +354,7 @@ namespace BRANELOR.Components.CncDataBox
                 {
                     float value = BitConverter.ToSingle(memR.PlcMemoryTable, 0);
 
-                    mValue = (float)value;
+                    mValue = value;
                 }
             }
 
@@ -362,7 +362,7 @@ namespace BRANELOR.Components.CncDataBox
             {
                 float value = memR.RegHMemoryTable[0];
 
-                mValue = (float)value;
+                mValue = value;
             }
         }
 

@@ -1195,50 +1195,42 @@ namespace BRANELOR.Components.General
         /// </summary>
         public static int LabelDifference(Label lb, TextBox tx)
         {
-            int num = 1 + ((tx.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((tx.Height - lb.Height) / 2);
         }
 
         public static int LabelDifference(LabelEx lb, TextBox tx)
         {
-            int num = 1 + ((tx.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((tx.Height - lb.Height) / 2);
         }
 
         public static int LabelDifference(Label lb, TextBoxEx tx)
         {
-            int num = 1 + ((tx.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((tx.Height - lb.Height) / 2);
         }
 
         public static int LabelDifference(LabelEx lb, TextBoxEx tx)
         {
-            int num = 1 + ((tx.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((tx.Height - lb.Height) / 2);
         }
 
         public static int LabelDifference(Label lb, NumberBox nb)
         {
-            int num = 1 + ((nb.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((nb.Height - lb.Height) / 2);
         }
 
         public static int LabelDifference(LabelEx lb, NumberBox nb)
         {
-            int num = 1 + ((nb.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((nb.Height - lb.Height) / 2);
         }
 
         public static int LabelDifference(Label lb, ComboBox cb)
         {
-            int num = 1 + ((cb.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((cb.Height - lb.Height) / 2);
         }
 
         public static int LabelDifference(LabelEx lb, ComboBox cb)
         {
-            int num = 1 + ((cb.Height - lb.Height) / 2);
-            return num;
+            return 1 + ((cb.Height - lb.Height) / 2);
         }
 
         /// <summary>

@@ -27,12 +27,7 @@ namespace BRANELOR.Components.ProgramList
 			
 			Misc.GetUSBDeviceRoot (_UsbDrivesPathsAux, _UsbDrivesNames);
 			Misc.InvokeWithLog (this, delegate {
-				// CheckUsbDrives reads _UsbDrivesPaths, so the list just found is lent to it for
-				// this call and the stored snapshot is put back for the comparison below.
-				var storedUsbDrivesPaths = _UsbDrivesPaths;
-				_UsbDrivesPaths = _UsbDrivesPathsAux;
-				CheckUsbDrives (_UsbDrivesPathsAux.Count);
-				_UsbDrivesPaths = storedUsbDrivesPaths;
+				CheckUsbDrives (_UsbDrivesPathsAux);
 			}, true);
 
 			if (Directory.Exists (_RootFolder)) {
@@ -62,13 +57,13 @@ namespace BRANELOR.Components.ProgramList
 			}
 		}
 		
-		private void CheckUsbDrives (int drives)
+		private void CheckUsbDrives (List<string> drives)
 		{
-			if (drives > 0) {
+			if (drives.Count > 0) {
 				
-				// This reads _UsbDrivesPaths, so the caller must make that list match the count
-				// it passes.
-				_UsbDriverFolder = _UsbDrivesPaths [0];
+				// The drives just found are used, not the stored snapshot, which can still be
+				// empty on the first refresh after a drive is plugged in.
+				_UsbDriverFolder = drives [0];
 				_UsbDriveConnected = true;
 				btChangeSelectedFolder.Enabled = true;
 				btExplorerCopyProgram.Enabled = true;

@@ -32,7 +32,8 @@ namespace BRANELOR.Components
       byte[] bytes = new Byte[34000];
 
 
-      IPEndPoint localEndPoint = new IPEndPoint(IPAddress.Any, port);
+      // Only clients on this machine: the server writes the inputs and H registers unchecked.
+      IPEndPoint localEndPoint = new IPEndPoint(IPAddress.Loopback, port);
       // Create a TCP/IP socket.
       listener = new Socket(AddressFamily.InterNetwork,
       SocketType.Stream, ProtocolType.Tcp);
@@ -72,6 +73,11 @@ namespace BRANELOR.Components
 
                   string jsonInputs = JsonConvert.SerializeObject(inputs);
                   Send(handler, jsonInputs);
+                }
+                else if (bytesRec > 0 && handler.Poll(1000000, SelectMode.SelectRead))
+                {
+                  // More of the message is on its way: it is added to data.
+                  continue;
                 }
                 else
                 {

@@ -39,7 +39,15 @@ namespace BRANELOR.Components
                 string sMsg = Encoding.UTF8.GetString(buffer, 0, count);
                 // Pass message back to calling form
 
-                this.PipeMessage(sMsg);
+                // A failing or missing handler must not end the listening below.
+                try
+                {
+                    this.PipeMessage(sMsg);
+                }
+                catch (Exception ex)
+                {
+                    General.Misc.LogException(ex);
+                }
 
                 // Kill original sever and create new wait server
                 pipeServer.Close();

@@ -32,7 +32,8 @@ namespace BRANELOR.Components
             byte[] bytes = new Byte[34000];
 
             // Establish the local endpoint for the socket.
-            IPEndPoint localEndPoint = new IPEndPoint(IPAddress.Any, port);
+            // Only clients on this machine: the server writes PLC memory and registers unchecked.
+            IPEndPoint localEndPoint = new IPEndPoint(IPAddress.Loopback, port);
 
             // Create a TCP/IP socket.
             listener = new Socket(AddressFamily.InterNetwork,
@@ -114,6 +115,11 @@ namespace BRANELOR.Components
 
                                     //send to client
                                     this.Send(handler, rootString);
+                                }
+                                else if (bytesRec > 0 && handler.Poll(1000000, SelectMode.SelectRead))
+                                {
+                                    // More of the request is on its way: it is added to data.
+                                    continue;
                                 }
                                 else
                                 {
@@ -283,6 +289,9 @@ namespace BRANELOR.Components
                         w.Value = ((UInt16)this.GetPlcVariable(UInt16.Parse(w.Address), ctvalue)).ToString();
                         break;
                     case "SINT":
+                        sbyte sb = 0;
+                        w.Value = ((sbyte)this.GetPlcVariable(UInt16.Parse(w.Address), sb)).ToString();
+                        break;
                     case "USINT":
                         b = 0;
                         w.Value = ((byte)this.GetPlcVariable(UInt16.Parse(w.Address), b)).ToString();
@@ -358,7 +367,8 @@ namespace BRANELOR.Components
                 case "UINT":
                     try
                     {
-                        UInt16 value = UInt16.Parse(w.Value);
+                        // INT takes negative values: they are stored in the same two bytes.
+                        UInt16 value = unchecked((UInt16)Int32.Parse(w.Value));
                         this.SetPlcVariable(UInt16.Parse(w.Address), ref value);
                     }
                     catch (Exception)
@@ -369,7 +379,7 @@ namespace BRANELOR.Components
                 case "UDINT":
                     try
                     {
-                        Int32 value = Int32.Parse(w.Value);
+                        Int32 value = unchecked((Int32)Int64.Parse(w.Value));
                         this.SetPlcVariable(UInt16.Parse(w.Address), ref value);
                     }
                     catch (Exception)
@@ -378,6 +388,8 @@ namespace BRANELOR.Components
                     break;
                 case "LINT":
                 case "ULINT":
+                    // 64-bit values are neither read nor written, as in GetVariable.
+                    break;
                 case "REAL":
                     try
                     {
@@ -407,7 +419,7 @@ namespace BRANELOR.Components
                 case TypeCode.SByte:
                     _PE_PlcMemStatus.TableSize = 1;
                     _cnc.GetPlcMemory(ref _PE_PlcMemStatus);
-                    ReadValue = _PE_PlcMemStatus.PlcMemoryTable[0];
+                    ReadValue = (sbyte)_PE_PlcMemStatus.PlcMemoryTable[0];
                     break;
                 case TypeCode.Int16:
                     _PE_PlcMemStatus.TableSize = 2;

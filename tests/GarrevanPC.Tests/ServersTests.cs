@@ -19,7 +19,7 @@ namespace GarrevanPC.Tests
     public class ServersTests
     {
         /// <summary> Sends a message as a client does and reads the reply until it is whole JSON or the server closes </summary>
-        private static string Talk(int port, string text)
+        private static string Talk(int port, string text, int split = 0)
         {
             using (var client = new TcpClient())
             {
@@ -27,7 +27,9 @@ namespace GarrevanPC.Tests
                 var stream = client.GetStream();
                 stream.ReadTimeout = 5000;
                 var bytes = Encoding.ASCII.GetBytes(text);
-                stream.Write(bytes, 0, bytes.Length);
+                stream.Write(bytes, 0, split);
+                System.Threading.Thread.Sleep(split > 0 ? 300 : 0);
+                stream.Write(bytes, split, bytes.Length - split);
                 var reply = "";
                 var buffer = new byte[65536];
                 int n;
@@ -78,7 +80,8 @@ namespace GarrevanPC.Tests
                 inputs.regH[0] = 1.5f;
                 inputs.regH_InBase = 100;
                 inputs.regH_OutBase = 200;
-                var outputs = JsonConvert.DeserializeObject<IOSIM_OUTPUTS>(Talk(5702, JsonConvert.SerializeObject(inputs)));
+                // The message arrives in two reads.
+                var outputs = JsonConvert.DeserializeObject<IOSIM_OUTPUTS>(Talk(5702, JsonConvert.SerializeObject(inputs), 40));
                 Assert.Equal(0x81, outputs.digOUT[1]);
                 Assert.Equal(3.25f, outputs.regH[0]);
 
@@ -110,16 +113,21 @@ namespace GarrevanPC.Tests
                 var rows = new[]
                 {
                     Row("BOOL", "20.3", "1"), Row("USINT", "21", "200"), Row("UINT", "22", "40000"),
-                    Row("REAL", "10", "12.5", WatchType.VariableH), Row("REAL", "3", "7", WatchType.VariableReservad), Row("BOOL", "30.1", null)
+                    Row("REAL", "10", "12.5", WatchType.VariableH), Row("REAL", "3", "7", WatchType.VariableReservad), Row("BOOL", "30.1", null),
+                    Row("INT", "24", "-5"), Row("SINT", "26", "-3"), Row("UDINT", "40", "3000000000"), Row("LINT", "44", "5")
                 };
-                var reply = JsonConvert.DeserializeObject<List<WatchRow>>(Talk(5703, JsonConvert.SerializeObject(rows)));
-                Assert.Equal(new[] { "1", "200", "40000", "12.5", "7", "1" }, reply.Select(r => r.Value));
+                // The request arrives in two reads.
+                var reply = JsonConvert.DeserializeObject<List<WatchRow>>(Talk(5703, JsonConvert.SerializeObject(rows), 40));
+                Assert.Equal(new[] { "1", "200", "40000", "12.5", "7", "1", "-5", "-3", "3000000000", "5" }, reply.Select(r => r.Value));
                 Assert.All(reply, r => Assert.Equal(WatchableState.Unmodified, r.Variable.State));
 
                 memory.AddressBase = 20;
                 memory.TableSize = 4;
                 cnc.GetPlcMemory(ref memory);
                 Assert.Equal(new byte[] { 0x08, 200, 0x40, 0x9C }, memory.PlcMemoryTable.Take(4));
+                memory.AddressBase = 44;
+                cnc.GetPlcMemory(ref memory);
+                Assert.Equal(new byte[4], memory.PlcMemoryTable.Take(4));
                 memory.AddressBase = 10;
                 memory.TableSize = 1;
                 cnc.GetRegHMemory(ref memory);
@@ -167,7 +175,8 @@ namespace GarrevanPC.Tests
         {
             var received = new List<string>();
             var listener = new PipeListener("GarrevanPC.Tests.Pipe");
-            listener.PipeMessage += message => { lock (received) received.Add(message); };
+            // A handler that fails on the first message does not end the listening.
+            listener.PipeMessage += message => { lock (received) received.Add(message); if (message == "SHOW") throw new InvalidOperationException(); };
             Assert.True(new PipeSender().Send("SHOW", "GarrevanPC.Tests.Pipe"));
             Assert.True(HmiRoot.Until(() => received.Count == 1));
             System.Threading.Thread.Sleep(500); // the listener hands the message on before it opens its next pipe; under Mono a sender in that gap is lost

@@ -296,6 +296,11 @@ namespace GarrevanPC.Tests
                 Assert.True(HmiRoot.Until(() => row(0) == text(shown - 4)));
                 grid.CurrentCell = grid.Rows[shown].Cells[0];
                 Assert.Equal(2 * shown - 4, cnc.Engine.ProgramLine(1) + 1);
+                // A drag of the bar, whose range is the file in bytes, by five lines' bytes moves about five lines.
+                var bar = HmiRoot.Field<BRANELOR.Components.VerticalScrollBar.VerticalScrollBar>(monitor, "vsbProgram");
+                int from = current();
+                bar.Reposition(bar.Value + 5 * (text(from).Length + 1), true);
+                Assert.InRange(current(), from + 4, from + 6);
                 HmiRoot.Stop(form);
             }
         }

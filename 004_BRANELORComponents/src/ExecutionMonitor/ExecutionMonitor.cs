@@ -575,6 +575,10 @@ namespace BRANELOR.Components.ExecutionMonitor
             }
 
             int a = e.NewValue - e.OldValue;
+            // The bar's range is the file in bytes: a move longer than a page (a drag) is turned
+            // into lines by the bytes per line of the page shown. The arrows and pages step lines.
+            if (Math.Abs(a) > vsbProgram.LargeChange)
+                a = a * _PgmExeStatus.CurrentPageLines / Math.Max(1, _PgmExeStatus.CurrentPageSize);
 
             _ExeChannel.SetPGMGoToLine(_CurrentLine + a);
 

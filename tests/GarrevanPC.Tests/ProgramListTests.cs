@@ -221,6 +221,15 @@ namespace GarrevanPC.Tests
                 Key(form, Keys.Enter);
                 Assert.Equal(10, cnc.Engine.SelectedProgramNumber(1));
                 Assert.Equal("Not allowed while the program runs", cnc.warningMonitor1.ErrorMessage);
+
+                // Delete in a folder with no programs shows no question.
+                HmiRoot.Field<int[]>(cnc.Engine, "_executionStatus")[1] = (int)Cnc.EXECUTION_STATUS.EX_IDLE;
+                File.Delete(programs + "sub.dir/2");
+                File.Delete(programs + "sub.dir/10");
+                Key(form, Keys.F3);
+                Assert.True(HmiRoot.Until(() => Rows(list, "Name").Length == 0));
+                Key(form, Keys.Delete);
+                Assert.False(HmiRoot.Field<Control>(list, "pnDeletePgm").Visible);
                 HmiRoot.Stop(form);
             }
         }

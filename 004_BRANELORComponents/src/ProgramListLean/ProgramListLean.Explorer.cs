@@ -249,7 +249,8 @@ namespace BRANELOR.Components.ProgramListLean
                 return;
             }
 
-            if (e.KeyCode == CncKeys.BUTTON_DELETE && _PLL_AllowDeleteProgram)
+            // With no program in the shown folder there is nothing to delete.
+            if (e.KeyCode == CncKeys.BUTTON_DELETE && _PLL_AllowDeleteProgram && directoryList != null && directoryList.Count > 0)
             {
                 if (_Cnc.ExecutingProductionPlan)
                 {
@@ -260,7 +261,7 @@ namespace BRANELOR.Components.ProgramListLean
                 // The list row is found from _FirstLineShowed plus _ReferenceLine minus 2, because
                 // both counters are 1-based. For example, with the first shown line 11 and the
                 // highlight on row 3 of the window, this reads directoryList[12], which is line 13
-                // of the list. With an empty list the index is out of range.
+                // of the list.
                 lbDeletePgmMessage.Text = string.Format(TranslationMessage(17), directoryList[_FirstLineShowed + _ReferenceLine - 2].Name);
             }
 

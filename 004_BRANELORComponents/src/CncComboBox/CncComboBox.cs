@@ -300,13 +300,16 @@ namespace BRANELOR.Components.CncComboBox
             }
 
             // The update bit is set by read-modify-write on the first byte, so other bits in that
-            // byte keep their values. Example: byte 0x05 with bit value 0x08 becomes 0x0D. This
-            // runs even when _UpdateBitValue is 0, and then only writes the same byte back.
-            _CB_PlcMemStatus.AddressBase = _UpdatePlcAddress;
-            _CB_PlcMemStatus.TableSize = 4;
-            _CB_Cnc.GetPlcMemory(ref _CB_PlcMemStatus);
-            _CB_PlcMemStatus.PlcMemoryTable[0] = System.Convert.ToByte(_CB_PlcMemStatus.PlcMemoryTable[0] | _UpdateBitValue);
-            _CB_Cnc.SetPlcMemory(ref _CB_PlcMemStatus);
+            // byte keep their values. Example: byte 0x05 with bit value 0x08 becomes 0x0D. When
+            // no update bit is configured no byte is read or written.
+            if (_UpdateBitValue != 0)
+            {
+                _CB_PlcMemStatus.AddressBase = _UpdatePlcAddress;
+                _CB_PlcMemStatus.TableSize = 4;
+                _CB_Cnc.GetPlcMemory(ref _CB_PlcMemStatus);
+                _CB_PlcMemStatus.PlcMemoryTable[0] = System.Convert.ToByte(_CB_PlcMemStatus.PlcMemoryTable[0] | _UpdateBitValue);
+                _CB_Cnc.SetPlcMemory(ref _CB_PlcMemStatus);
+            }
         }
         private bool IsCncInitialized()
         {

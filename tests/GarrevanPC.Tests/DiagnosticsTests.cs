@@ -9,6 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 using BRANELOR.Components.AxisAnalizer;
 using BRANELOR.Components.Cnc;
+using BRANELOR.Components.General;
 using BRANELOR.Components.GaugeMonitor;
 using BRANELOR.Components.LineGraph;
 using BRANELOR.Components.LogicAnalizer;
@@ -79,6 +80,13 @@ namespace GarrevanPC.Tests
                 HmiRoot.Until(() => false, 500);
                 Assert.Equal(frozen, trace.ToArray());
                 Assert.Equal(0.8f, trace.Last());
+
+                // Enter on the memory box, emptied, keeps the address.
+                for (int i = 0; i < 10 && HmiRoot.Field<object>(analyzer, "_currentItemSeletected").ToString() != "MEMORY_TEXT"; i++)
+                    HmiRoot.Call(analyzer, "_Cnc_KeyPressed", cnc, new CncKeyPressEventArgs((int)Cnc.VK_BRANELOR.KEY_NAV_LEFT));
+                Assert.Equal("MEMORY_TEXT", HmiRoot.Field<object>(analyzer, "_currentItemSeletected").ToString());
+                HmiRoot.Field<Control>(analyzer, "nbMemory").Text = "";
+                HmiRoot.Call(analyzer, "_Cnc_KeyPressed", cnc, new CncKeyPressEventArgs((int)Cnc.VK_BRANELOR.KEY_NAV_ENT));
                 HmiRoot.Stop(form);
             }
         }

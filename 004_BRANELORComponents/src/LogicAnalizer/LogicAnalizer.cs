@@ -829,7 +829,8 @@ namespace BRANELOR.Components.LogicAnalizer
             switch (_currentItemSeletected)
             {
                 case SELECTED_ITEM.MEMORY_TEXT:
-                    // Convert.ToInt32 throws on empty or non-numeric text.
+                    // An empty box keeps the address, as nbMemory_TextChanged does.
+                    if (nbMemory.Text == "") break;
                     _MemoryAddress = Convert.ToInt32(nbMemory.Text);
                     break;
                 case SELECTED_ITEM.START_BUTTON:

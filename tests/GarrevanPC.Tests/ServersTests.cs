@@ -18,7 +18,7 @@ namespace GarrevanPC.Tests
     /// <summary> The servers outside tools reach the PLC through (IO simulation 5702, PLC debug 5703), and the pipes </summary>
     public class ServersTests
     {
-        /// <summary> Sends a message as a client does and reads the reply until it is whole JSON or the server closes </summary>
+        /// <summary> Sends a message as a client does (with split, in two writes 300 ms apart) and reads the reply until it is whole JSON or the server closes </summary>
         private static string Talk(int port, string text, int split = 0)
         {
             using (var client = new TcpClient())
